@@ -4,12 +4,13 @@ using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using WindowsApp1.My;
-using WindowsApp1.My.Resources;
 
 namespace WindowsApp1
 {
 	public partial class FormMain : Form
 	{
+		public static FormMain Default => My.MyProject.Forms.FormMain;
+
 		public FormMain()
 		{
 			Load += new EventHandler(FormMain_Load);

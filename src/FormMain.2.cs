@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using WindowsApp1.My;
-using WindowsApp1.My.Resources;
 
 namespace WindowsApp1
 {

@@ -4,7 +4,6 @@ using System;
 
 namespace WindowsApp1
 {
-    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class FormMain : System.Windows.Forms.Form
     {
         public void DisplayUpLoadedConfig()

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 
 namespace WindowsApp1
 {
-    [DesignerGenerated()]
     public partial class FormMain : Form
     {
         public string Ieee754DecToString(byte Dec0, byte dec1, byte dec2, byte dec3)

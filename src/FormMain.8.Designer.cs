@@ -7,67 +7,6 @@ namespace WindowsApp1
 
     public partial class FormMain : Form
     {
-        private Label _Label332;
-        private Label _Label333;
-        private Label _Label334;
-        private Label _Label335;
-        private Label _Label336;
-        private TextBox _TextBox8023;
-        private TextBox _TextBox8022;
-        private TextBox _TextBox8021;
-        private TextBox _TextBox8020;
-        private TextBox _TextBox8019;
-        private TextBox _TextBox8018;
-        private TextBox _TextBox8017;
-        private TextBox _TextBox8016;
-        private Label _Label339;
-        private TextBox _TextBox8015;
-        private Label _Label338;
-        private TextBox _TextBox8024;
-        private TabPage _MachineHours;
-        private TextBox _TextBox9005;
-        private TextBox _TextBox9003;
-        private TextBox _TextBox9002;
-        private TextBox _TextBox9000;
-        private TextBox _TextBox9001;
-        private Label _Label341;
-        private Label _Label342;
-        private Label _Label340;
-        private Timer _TimerUpLoadStateMachine;
-        private Timer _TimerBAMtimeout;
-        private ComboBox _ComboBoxChConfig1;
-        private ComboBox _ComboBoxChConfig2;
-        private ComboBox _ComboBoxChConfig3;
-        private ComboBox _ComboBoxChConfig4;
-        private ComboBox _ComboBoxFreqConfig;
-        private ComboBox _ComboBoxOutputConfig1;
-        private ComboBox _ComboBoxOutputConfig2;
-        private ComboBox _ComboBoxAverageCH4;
-        private Label _Label77;
-        private ComboBox _ComboBoxAverageCH3;
-        private Label _Label76;
-        private ComboBox _ComboBoxAverageCH2;
-        private Label _Label75;
-        private ComboBox _ComboBoxAverageCH1;
-        private GroupBox _GroupBox8;
-        private GroupBox _GroupBox7;
-        private GroupBox _GroupBoxADCparameters;
-        private GroupBox _GroupBoxAnalogueAveraging;
-        private GroupBox _GroupBox4;
-        private ComboBox _ComboBoxTerminator;
-        private GroupBox _GroupBoxAnalogueLookUp1;
-        private TextBox _TextBox75;
-        private TextBox _TextBox74;
-        private TextBox _TextBox73;
-        private TextBox _TextBox72;
-        private TextBox _TextBox71;
-        private TextBox _TextBox70;
-        private TextBox _TextBox69;
-        private TextBox _TextBox68;
-        private TextBox _TextBox67;
-        private TextBox _TextBox66;
-        private Label _Label73;
-        private TextBox _TextBox65;
 
         internal virtual Label Label332
         {

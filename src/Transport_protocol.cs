@@ -14,6 +14,7 @@ namespace WindowsApp1
     /// </summary>
     static class Transport_protocol
     {
+        static FormMain FormMain => My.MyProject.Forms.FormMain;
 
         /// <summary>
         /// Download: RTS, wait for CTS, send every packet, then wait for ACK or NACK. A timeout in

@@ -18,6 +18,7 @@ namespace WindowsApp1
     /// </summary>
     static class ZaldarenUKCAN
     {
+        static FormMain FormMain => My.MyProject.Forms.FormMain;
         static long RXarbID, rxPGN;
         static byte rxPriority, rxSourceAddress;
         static string rxPacketType;
