@@ -16,9 +16,9 @@
  *     or NACK with error code 1 when the block's checksum is wrong
  *     (the checksum FormMain.RecalculateChecksum writes into bytes 804..805);
  *     an accepted block is kept;
- *   - request for PGN 0xFFF0: BAM announce and data packets carrying the kept
- *     block (all 0xFF until a download has been taken), addressed to the
- *     requester as CAN_common.ProcessCANrx wants them;
+ *   - request for PGN 0xFFF0: BAM announce and data packets, 50 ms apart,
+ *     carrying the kept block (all 0xFF until a download has been taken),
+ *     addressed to the requester as CAN_common.ProcessCANrx wants them;
  *   - PGN 0xA555 (packet total in data 0..1): program mode; it asks for
  *     packets 1..total one at a time (ARBID 0x0055AA55, number in data 0..1),
  *     each request sent when the previous packet (PGN 0xAAxx or 0xABxx) has
@@ -77,6 +77,7 @@
 #define NACK_BAD_CHECKSUM 1     /* error code sent in data[1] of the NACK */
 
 #define RXQ_SIZE 512
+#define BAM_GAP_US 50000        /* J1939-21: 50 ms at least between BAM packets */
 
 /* ---- structs exactly as ECOM_CAN.cs declares them ---------------------- */
 
@@ -129,6 +130,7 @@ static struct {
 /* Receive queue of extended frames, FIFO.  The unit sends no standard frames,
  * so the standard queue is always empty. */
 static CANframeExtended rxq[RXQ_SIZE];
+static int64_t rxq_due[RXQ_SIZE];   /* when each frame arrives, in us since open */
 static unsigned rxq_head, rxq_count;
 
 static struct {
@@ -166,34 +168,45 @@ static void log_frame(const char *dir, uint32_t arbid, const uint8_t *d, unsigne
     fclose(f);
 }
 
-/* Ticks of 64 us since the adapter was opened (the program multiplies the
- * raw value by 0.064 to get milliseconds). */
-static int32_t timestamp(void)
+/* Microseconds since the adapter was opened. */
+static int64_t now_us(void)
 {
     struct timespec now;
-    int64_t us;
 
     clock_gettime(CLOCK_MONOTONIC, &now);
-    us = (int64_t)(now.tv_sec - adapter.opened_at.tv_sec) * 1000000
-       + (now.tv_nsec - adapter.opened_at.tv_nsec) / 1000;
-    return (int32_t)((us / 64) & 0x7FFFFFFF);
+    return (int64_t)(now.tv_sec - adapter.opened_at.tv_sec) * 1000000
+         + (now.tv_nsec - adapter.opened_at.tv_nsec) / 1000;
 }
 
-/* The unit puts a frame on the bus: it lands in the adapter's receive queue. */
-static void unit_send(uint32_t arbid, const uint8_t *d, unsigned len)
+/* The unit puts a frame on the bus, after_us from now: it lands in the
+ * adapter's receive queue, stamped in ticks of 64 us since the adapter was
+ * opened (the program multiplies the raw value by 0.064 to get ms). */
+static void unit_send(uint32_t arbid, const uint8_t *d, unsigned len, int64_t after_us)
 {
-    CANframeExtended *f;
+    unsigned slot = (rxq_head + rxq_count) % RXQ_SIZE;
+    CANframeExtended *f = &rxq[slot];
 
     log_frame("< ", arbid, d, len);
     if (!adapter.open || rxq_count == RXQ_SIZE)
         return;                 /* nobody listening, or queue overrun */
-    f = &rxq[(rxq_head + rxq_count) % RXQ_SIZE];
     memset(f, 0, sizeof *f);
     f->ARBid = arbid;
     memcpy(f->Data, d, len);
     f->Datalength = (uint8_t)len;
-    f->TimeStamp = timestamp();
+    rxq_due[slot] = now_us() + after_us;
+    f->TimeStamp = (int32_t)((rxq_due[slot] / 64) & 0x7FFFFFFF);
     rxq_count++;
+}
+
+/* Frames at the head of the queue whose time has come. */
+static unsigned rxq_arrived(void)
+{
+    int64_t now = now_us();
+    unsigned n = 0;
+
+    while (n < rxq_count && rxq_due[(rxq_head + n) % RXQ_SIZE] <= now)
+        n++;
+    return n;
 }
 
 /* Identifier as ECOM_CAN.cs builds and decodes it: priority << 24 | PGN << 8 | source. */
@@ -255,7 +268,7 @@ static void send_part_number(void)
     d[2] = unit.part_number >> 16 & 0xFF;
     d[3] = unit.part_number >> 24 & 0xFF;
     memcpy(&d[4], unit.version, 4);
-    unit_send(arbid_of(TOOL_PRIORITY, PGN_PART_NUMBER, unit.address), d, 8);
+    unit_send(arbid_of(TOOL_PRIORITY, PGN_PART_NUMBER, unit.address), d, 8, 0);
 }
 
 /* Upload: BAM announce and data packets, addressed to the requester. */
@@ -265,12 +278,12 @@ static void send_block(uint8_t peer)
     uint8_t d[8] = { TP_BAM, BLOCK_SIZE & 0xFF, BLOCK_SIZE >> 8, (uint8_t)packets, 0xFF,
                      PGN_CONFIG & 0xFF, PGN_CONFIG >> 8 & 0xFF, PGN_CONFIG >> 16 };
 
-    unit_send(arbid_of(TOOL_PRIORITY, PGN_TP_CM | peer, unit.address), d, 8);
+    unit_send(arbid_of(TOOL_PRIORITY, PGN_TP_CM | peer, unit.address), d, 8, 0);
     for (p = 0; p < packets; p++) {
         d[0] = (uint8_t)(p + 1);
         for (i = 0; i < 7; i++)
             d[1 + i] = p * 7 + i < BLOCK_SIZE ? unit.block[p * 7 + i] : 0xFF;
-        unit_send(arbid_of(TOOL_PRIORITY, PGN_TP_DT | peer, unit.address), d, 8);
+        unit_send(arbid_of(TOOL_PRIORITY, PGN_TP_DT | peer, unit.address), d, 8, (int64_t)(p + 1) * BAM_GAP_US);
     }
 }
 
@@ -315,7 +328,7 @@ static void on_rts(uint8_t peer, const uint8_t *d, unsigned len)
     cts[3] = 0xFF;
     cts[4] = 0xFF;
     memcpy(&cts[5], &d[5], 3);
-    unit_send(arbid_of(TOOL_PRIORITY, PGN_TP_CM | peer, unit.address), cts, 8);
+    unit_send(arbid_of(TOOL_PRIORITY, PGN_TP_CM | peer, unit.address), cts, 8, 0);
 }
 
 static void on_data_packet(uint8_t peer, const uint8_t *d, unsigned len)
@@ -346,7 +359,7 @@ static void on_data_packet(uint8_t peer, const uint8_t *d, unsigned len)
     ack[5] = PGN_CONFIG & 0xFF;
     ack[6] = PGN_CONFIG >> 8 & 0xFF;
     ack[7] = PGN_CONFIG >> 16 & 0xFF;
-    unit_send(arbid_of(TOOL_PRIORITY, PGN_ACK | peer, unit.address), ack, 8);
+    unit_send(arbid_of(TOOL_PRIORITY, PGN_ACK | peer, unit.address), ack, 8, 0);
 }
 
 /* Program mode: ask for the next packet, or say done after the last one. */
@@ -356,12 +369,12 @@ static void program_next(void)
 
     if (unit.prog_next > unit.prog_total) {
         unit.prog_mode = 0;
-        unit_send(ARBID_PROG_DONE, d, 0);
+        unit_send(ARBID_PROG_DONE, d, 0, 0);
         return;
     }
     d[0] = unit.prog_next & 0xFF;
     d[1] = unit.prog_next >> 8 & 0xFF;
-    unit_send(ARBID_PROG_REQUEST, d, 2);
+    unit_send(ARBID_PROG_REQUEST, d, 2, 0);
 }
 
 /* A frame the program put on the bus reaches the unit. */
@@ -448,7 +461,7 @@ EXPORT uint8_t CloseDevice(void *Handle)
     return r;
 }
 
-/* Frames waiting in the receive queue chosen by Flag; the transmit side is
+/* Frames that have arrived in the receive queue chosen by Flag; the transmit side is
  * always empty, since a transmitted frame is on the bus at once. */
 EXPORT intptr_t GetQueueSize(void *Handle, uint8_t Flag)
 {
@@ -456,7 +469,7 @@ EXPORT intptr_t GetQueueSize(void *Handle, uint8_t Flag)
 
     pthread_mutex_lock(&lock);
     if (valid(Handle) && Flag == CAN_GET_EFF_SIZE)
-        n = rxq_count;
+        n = rxq_arrived();
     pthread_mutex_unlock(&lock);
     return n;
 }
@@ -482,7 +495,7 @@ EXPORT uint8_t CANReceiveMessageEx(void *Handle, CANframeExtended *EFFMessage)
     uint8_t r = ECOM_FAIL;
 
     pthread_mutex_lock(&lock);
-    if (valid(Handle) && EFFMessage && rxq_count) {
+    if (valid(Handle) && EFFMessage && rxq_arrived()) {
         *EFFMessage = rxq[rxq_head];
         rxq_head = (rxq_head + 1) % RXQ_SIZE;
         rxq_count--;
