@@ -46,15 +46,60 @@ namespace WindowsApp1
 
             SuspendLayout();
 
+            // ButtondownLoad
+            ButtondownLoad.Location = new Point(12, 12);
+            ButtondownLoad.Name = "ButtondownLoad";
+            ButtondownLoad.Size = new Size(200, 29);
+            ButtondownLoad.TabIndex = 0;
+            ButtondownLoad.Text = "Download firmware...";
+            ButtondownLoad.UseVisualStyleBackColor = true;
+
+            // ButtonCancelDownLoad
+            ButtonCancelDownLoad.Enabled = false;
+            ButtonCancelDownLoad.Location = new Point(228, 12);
+            ButtonCancelDownLoad.Name = "ButtonCancelDownLoad";
+            ButtonCancelDownLoad.Size = new Size(200, 29);
+            ButtonCancelDownLoad.TabIndex = 1;
+            ButtonCancelDownLoad.Text = "Cancel";
+            ButtonCancelDownLoad.UseVisualStyleBackColor = true;
+
+            // ProgressBar1
+            ProgressBar1.Location = new Point(12, 52);
+            ProgressBar1.Name = "ProgressBar1";
+            ProgressBar1.Size = new Size(416, 23);
+            ProgressBar1.TabIndex = 2;
+
+            // LabelSwitchOn
+            LabelSwitchOn.AutoSize = true;
+            LabelSwitchOn.Location = new Point(12, 84);
+            LabelSwitchOn.Name = "LabelSwitchOn";
+            LabelSwitchOn.Size = new Size(0, 20);
+            LabelSwitchOn.TabIndex = 3;
+
+            // RichTextBoxStatus
+            RichTextBoxStatus.Location = new Point(12, 112);
+            RichTextBoxStatus.Name = "RichTextBoxStatus";
+            RichTextBoxStatus.ReadOnly = true;
+            RichTextBoxStatus.Size = new Size(416, 120);
+            RichTextBoxStatus.TabIndex = 4;
+            RichTextBoxStatus.Text = "";
+
             // FormBootLoader
             AutoScaleDimensions = new SizeF(9.0f, 20.0f);
             AutoScaleMode = AutoScaleMode.Font;
-            Controls.Add(ButtondownLoad);
-            Controls.Add(ButtonCancelDownLoad);
-            Controls.Add(ProgressBar1);
-            Controls.Add(LabelSwitchOn);
+            ClientSize = new Size(440, 244);
             Controls.Add(RichTextBoxStatus);
+            Controls.Add(LabelSwitchOn);
+            Controls.Add(ProgressBar1);
+            Controls.Add(ButtonCancelDownLoad);
+            Controls.Add(ButtondownLoad);
+            MaximizeBox = false;
+            MinimizeBox = false;
             Name = "FormBootLoader";
+            ShowIcon = false;
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterScreen;
+            Text = "Firmware update";
             ResumeLayout(false);
             PerformLayout();
         }
@@ -65,7 +110,20 @@ namespace WindowsApp1
             [System.Runtime.CompilerServices.MethodImpl(
                 System.Runtime.CompilerServices.MethodImplOptions.Synchronized
                 )]
-            set => _ButtondownLoad = value;
+            set
+            {
+                EventHandler EventHandler = ButtondownLoad_Click;
+                if (_ButtondownLoad != null)
+                {
+                    _ButtondownLoad.Click -= EventHandler;
+                }
+
+                _ButtondownLoad = value;
+                if (_ButtondownLoad != null)
+                {
+                    _ButtondownLoad.Click += EventHandler;
+                }
+            }
         }
         private Button _ButtondownLoad;
 
@@ -75,7 +133,20 @@ namespace WindowsApp1
             [System.Runtime.CompilerServices.MethodImpl(
                 System.Runtime.CompilerServices.MethodImplOptions.Synchronized
                 )]
-            set => _ButtonCancelDownLoad = value;
+            set
+            {
+                EventHandler EventHandler = ButtonCancelDownLoad_Click;
+                if (_ButtonCancelDownLoad != null)
+                {
+                    _ButtonCancelDownLoad.Click -= EventHandler;
+                }
+
+                _ButtonCancelDownLoad = value;
+                if (_ButtonCancelDownLoad != null)
+                {
+                    _ButtonCancelDownLoad.Click += EventHandler;
+                }
+            }
         }
         private Button _ButtonCancelDownLoad;
 
@@ -108,5 +179,20 @@ namespace WindowsApp1
             set => _RichTextBoxStatus = value;
         }
         private RichTextBox _RichTextBoxStatus;
+
+        private void ButtondownLoad_Click(object sender, EventArgs e)
+        {
+            var openFileDialog = new OpenFileDialog();
+            openFileDialog.Filter = "Intel hex files (*.hex)|*.hex|All files (*.*)|*.*";
+            openFileDialog.RestoreDirectory = true;
+            if (openFileDialog.ShowDialog() != DialogResult.OK)
+                return;
+            Bootloader.DownLoadProgram(openFileDialog.FileName);
+        }
+
+        private void ButtonCancelDownLoad_Click(object sender, EventArgs e)
+        {
+            Bootloader.QuitProgramming = true;
+        }
     }
 }

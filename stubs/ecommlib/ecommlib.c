@@ -22,7 +22,8 @@
  *   - PGN 0xA555 (packet total in data 0..1): program mode; it asks for
  *     packets 1..total one at a time (ARBID 0x0055AA55, number in data 0..1),
  *     each request sent when the previous packet (PGN 0xAAxx or 0xABxx) has
- *     come, and after the last one sends the done frame (ARBID 0x005A5A5A).
+ *     come, and after the last one sends the done frame (ARBID 0x005A5A5A);
+ *     closing the adapter ends a transfer or a program mode left open.
  *
  * Environment (read at each CANOpen):
  *   ECOM_STUB_UNIT_ADDRESS  unit source address, 0..253    (default 0x80)
@@ -455,6 +456,8 @@ EXPORT uint8_t CloseDevice(void *Handle)
     if (valid(Handle)) {
         adapter.open = 0;
         rxq_head = rxq_count = 0;
+        unit.tp_active = 0;     /* a transfer or a firmware update left open ends with the link */
+        unit.prog_mode = 0;
         r = ECOM_OK;
     }
     pthread_mutex_unlock(&lock);

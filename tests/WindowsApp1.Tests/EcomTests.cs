@@ -9,11 +9,10 @@ namespace WindowsApp1.Tests
         {
             Ui.Run(() =>
             {
-                Global_variables.ECOMlibraryInstalled = true;
-                Assert.Equal(1, ECOM_CAN.DetectECOMdevices());
-                ECOM_CAN.SelectedECOMserialNumber = 12345;
-                ECOM_CAN.OpenCANcomsECOM();
-                Assert.True(Global_variables.COMstatus);
+                // the link as the main window opens it, with what has arrived taken in
+                Ui.MainWindow();
+                Ui.WaitFor(() => Global_variables.COMstatus);
+                ECOM_CAN.CheckECOMCANrx();
 
                 // the part number request, which the unit at 0x80 answers with PGN 0xFFF2
                 Global_variables.CANtxPriority = 0x18;
@@ -31,7 +30,6 @@ namespace WindowsApp1.Tests
                 Assert.Equal(0x18, Global_variables.CANrxPriority);
                 Assert.Equal(0x80, Global_variables.CANrxSourceAddress);
                 Assert.Equal("EXTENDED", Global_variables.CANrxPacketType);
-                ECOM_CAN.CloseCANcomsECOM();
             });
         }
     }
