@@ -100,6 +100,9 @@ namespace WindowsApp1
                     case "500K":
                         ECOMhandle = CANOpen(checked((int)SelectedECOMserialNumber), CAN_BAUD_500K, ref CANerrorCode);
                         break;
+                    case "1Mb":
+                        ECOMhandle = CANOpen(checked((int)SelectedECOMserialNumber), CAN_BAUD_1MB, ref CANerrorCode);
+                        break;
                     default:
                         ECOMhandle = CANOpen(checked((int)SelectedECOMserialNumber), CAN_BAUD_250K, ref CANerrorCode);
                         break;
