@@ -73,7 +73,7 @@ namespace WindowsApp1
 				TextBox1107, TextBox1108, TextBox1109, TextBox1110, TextBox1111, TextBox1112, TextBox1113, TextBox1114,
 				TextBox1115, TextBox1116, TextBox1117, TextBox1118, TextBox1119, TextBox1120, TextBox1121, TextBox1122,
 				TextBox1123, TextBox1124, TextBox1125, TextBox1126, TextBox1127, TextBox1128, TextBox1129, TextBox1130,
-				TextBox1131, TextBox1132, TextBox1133, TextBox1134, TextBox1135, TextBox1136, TextBox1137, TextBox1137,
+				TextBox1131, TextBox1132, TextBox1133, TextBox1134, TextBox1135, TextBox1136, TextBox1137, TextBox1138,
 				TextBox1139, TextBox1140, TextBox1141, TextBox1142, TextBox1143, TextBox1144, TextBox1145, TextBox1146,
 				TextBox1147, TextBox1148, TextBox3000, TextBox3001, TextBox3002, TextBox3003, TextBox3004, TextBox3005,
 				TextBox3006, TextBox3007, TextBox3008, TextBox3009, TextBox3010, TextBox3011, TextBox3012, TextBox3013,
