@@ -1888,6 +1888,26 @@ namespace WindowsApp1
             }
         }
 
+        internal virtual System.Windows.Forms.Button ButtonAutoDetect
+        {
+            get { return _ButtonAutoDetect; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler eventHandler = ButtonAutoDetect_Click;
+                if (_ButtonAutoDetect != null)
+                {
+                    _ButtonAutoDetect.Click -= eventHandler;
+                }
+
+                _ButtonAutoDetect = value;
+                if (_ButtonAutoDetect != null)
+                {
+                    _ButtonAutoDetect.Click += eventHandler;
+                }
+            }
+        }
+
         internal virtual System.IO.Ports.SerialPort SerialPort1
         {
             get { return _SerialPort1; }

@@ -1351,6 +1351,8 @@ namespace WindowsApp1
 
         private global::System.Windows.Forms.Button _ButtonAbout;
 
+        private global::System.Windows.Forms.Button _ButtonAutoDetect;
+
         private global::System.Windows.Forms.Label _Label2;
 
         private global::System.Windows.Forms.GroupBox _GroupBoxA1settings;
