@@ -245,9 +245,9 @@ namespace WindowsApp1
 			Global_variables.TPstate = 0;
 			Global_variables.DetectConnectedUnitsState = 0;
 			Global_variables.AutoDetectMode = Conversions.ToBoolean(Interaction.GetSetting("SenderCAN Plus config", "Settings", "AutoDetect Mode", "TRUE"));
+			LoadEEdescriptions();
 			DefaultConfig();
 			Global_variables.SetupConfigErrorStrings();
-			LoadEEdescriptions();
 			LinkLabelECOMdriver.Links.Add(0, 23, "www.cancapture.com/ecom");
 			if (global::System.IO.File.Exists("c:\\Program Files (x86)\\EControls\\ECOM E2046000\\driver\\x86\\ecommlib.dll"))
 			{
