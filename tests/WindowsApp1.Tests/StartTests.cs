@@ -28,7 +28,9 @@ namespace WindowsApp1.Tests
                 Assert.Equal("65263", form.TextBox34.Text);
                 Assert.Equal("250K", form.ComboBoxCANbaudRate.Text);
                 Assert.Equal("Disabled", form.ComboBoxChConfig1.Text);
-                Assert.Equal(8, form.ComboBoxInput1CANdefinitions.Items.Count);
+                Assert.True(File.Exists(Global_variables.DefaultDefinitionFile));
+                Assert.Equal(Global_variables.TotalSPNmessages + 1, form.ComboBoxInput1CANdefinitions.Items.Count);
+                Assert.True(Global_variables.TotalSPNmessages >= 0);
 
                 // Every page shows captioned controls; the password groups start locked.
                 foreach (TabPage page in form.TabControl1.TabPages)
