@@ -9693,12 +9693,12 @@ namespace WindowsApp1
             // TimerDetectRate
             // 
             this.TimerDetectRate.Enabled = true;
-            this.TimerDetectRate.Interval = 2000;
+            this.TimerDetectRate.Interval = 1000;
             // 
             // TimerCANactive
             // 
             this.TimerCANactive.Enabled = true;
-            this.TimerCANactive.Interval = 1000;
+            this.TimerCANactive.Interval = 2000;
             // 
             // TimerDetectWait
             // 
@@ -9710,7 +9710,7 @@ namespace WindowsApp1
             // 
             // TimerBAMtimeout
             // 
-            this.TimerBAMtimeout.Interval = 5000;
+            this.TimerBAMtimeout.Interval = 10000;
             // 
             // TimerGP
             // 
