@@ -1,6 +1,5 @@
 using System;
-using System.Diagnostics;
-using System.Windows.Forms;
+using System.Threading;
 using Microsoft.VisualBasic;
 
 namespace WindowsApp1
@@ -59,14 +58,10 @@ namespace WindowsApp1
             return Strings.LTrim(Text);
         }
 
-        // waits while the forms and their timers keep running
-        public static void DelayMs(long Milliseconds)
+        // a plain wait: nothing else runs meanwhile, so no timer reopens a link being reset
+        public static void DelayMs(int Milliseconds)
         {
-            Stopwatch stopwatch = Stopwatch.StartNew();
-            while (stopwatch.ElapsedMilliseconds < Milliseconds)
-            {
-                Application.DoEvents();
-            }
+            Thread.Sleep(Milliseconds);
         }
     }
 }

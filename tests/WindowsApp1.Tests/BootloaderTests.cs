@@ -17,7 +17,9 @@ namespace WindowsApp1.Tests
 
         private static FormBootLoader FirmwareUpdateFromTheAboutBox(out string hexPath, out string log)
         {
+            // the main window has found the adapter and opened the link
             Ui.MainWindow();
+            Ui.WaitFor(() => Global_variables.COMstatus);
             FormAbout about = My.MyProject.Forms.FormAbout;
             about.Show();
             about.ButtonUpdateFirmWare.PerformClick();
