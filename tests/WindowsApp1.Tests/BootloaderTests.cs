@@ -58,6 +58,8 @@ namespace WindowsApp1.Tests
                 }, sent);
                 Assert.Contains("< 005A5A5A 0", File.ReadAllLines(log));
                 bootLoader.Close();
+                File.Delete(hexPath);
+                File.Delete(log);
             });
         }
 
@@ -83,6 +85,8 @@ namespace WindowsApp1.Tests
                 Assert.DoesNotContain("< 005A5A5A 0", File.ReadAllLines(log));
                 Assert.True(bootLoader.ButtondownLoad.Enabled);
                 bootLoader.Close();
+                File.Delete(hexPath);
+                File.Delete(log);
             });
         }
     }
