@@ -375,8 +375,11 @@ namespace WindowsApp1
         }
 
         // Saves the settings, and the main window takes the new mode and opens the CAN link again.
+        // The link that the main window's adapter detection may have opened meanwhile is closed
+        // first, in the mode it was opened in.
         private void FormCOMS_FormClosed(object sender, FormClosedEventArgs e)
         {
+            CAN_common.CloseCANcoms();
             Interaction.SaveSetting("SenderCAN Plus config", "Settings", "Interface Type", RadioButtonECOM.Checked ? "ECOM" : "ZaldarenUK");
             Interaction.SaveSetting("SenderCAN Plus config", "Settings", "USB Com Port", ComboBoxUSBcomPort.Text);
             Interaction.SaveSetting("SenderCAN Plus config", "Settings", "USB Baud Rate", TextBoxUSBbaudRate.Text);

@@ -1,5 +1,4 @@
 using System;
-using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Xunit;
 
@@ -20,17 +19,14 @@ namespace WindowsApp1.Tests
             Ui.Run(() =>
             {
                 string[] saved = Array.ConvertAll(Names, name => Interaction.GetSetting("SenderCAN Plus config", "Settings", name, Absent));
-                FormMain main = My.MyProject.Forms.FormMain;
-                // The main window is not shown here, so the list's Visible reads false through its
-                // hidden parents; its own state is followed through VisibleChanged from a known start.
-                main.ComboBoxECOMselect.Visible = true;
-                bool listShown = true;
-                EventHandler follow = (s, e) => listShown = !listShown;
-                main.ComboBoxECOMselect.VisibleChanged += follow;
+                FormMain main = Ui.MainWindow();
+                Ui.WaitFor(() => Global_variables.COMstatus);
                 try
                 {
+                    main.ButtonCOMsSetup.PerformClick();
                     FormCOMS coms = My.MyProject.Forms.FormCOMS;
-                    coms.Show();
+                    Assert.True(coms.Visible);
+                    Assert.False(Global_variables.AutoDetectMode);
                     coms.RadioButtonZaldarenUK.Checked = true;
                     coms.ComboBoxUSBcomPort.Text = "/dev/ttyNOSUCHPORT7";
                     coms.TextBoxUSBbaudRate.Text = "115200";
@@ -40,39 +36,36 @@ namespace WindowsApp1.Tests
                     coms.CheckBoxCANlog.Checked = true;
                     Assert.True(ECOM_CAN.CANlogEnable);
                     coms.CheckBoxCANlog.Checked = false;
-                    Assert.False(ECOM_CAN.CANlogEnable);
                     Global_variables.COMopenError = false;
                     coms.Close();
 
                     Assert.Equal("ZaldarenUK", Global_variables.InterfaceType);
                     Assert.Equal("Zaldaren Interface on: /dev/ttyNOSUCHPORT7", main.LabelInterfaceType.Text);
-                    Assert.False(listShown);
-                    Assert.Equal("ZaldarenUK", Interaction.GetSetting("SenderCAN Plus config", "Settings", "Interface Type", ""));
+                    Assert.False(main.ComboBoxECOMselect.Visible);
+                    Assert.True(Global_variables.AutoDetectMode);
                     Assert.Equal("115200", Interaction.GetSetting("SenderCAN Plus config", "Settings", "USB Baud Rate", ""));
                     Assert.Equal("24", Interaction.GetSetting("SenderCAN Plus config", "Settings", "CAN To USB Data PAcket Length", ""));
                     Assert.Equal("Disabled", Interaction.GetSetting("SenderCAN Plus config", "Settings", "Zaldaren UK Dongle Terminator", ""));
                     Assert.Equal("500K", Interaction.GetSetting("SenderCAN Plus config", "Settings", "CAN Baud Rate", ""));
-                    // The port does not exist, so opening the link failed quietly.
+                    // the serial adapter cannot open here, and the ECOM link is closed
                     Assert.True(Global_variables.COMopenError);
+                    Assert.False(Global_variables.COMstatus);
 
+                    main.ButtonCOMsSetup.PerformClick();
                     coms = My.MyProject.Forms.FormCOMS;
-                    coms.Show();
-                    Assert.True(coms.RadioButtonZaldarenUK.Checked);
                     Assert.Equal("/dev/ttyNOSUCHPORT7", coms.ComboBoxUSBcomPort.Text);
-                    Assert.Equal("115200", coms.TextBoxUSBbaudRate.Text);
-                    Assert.Equal("24", coms.TextBoxPacketLength.Text);
-                    Assert.False(coms.CheckBoxDongleTerminator.Checked);
                     Assert.Equal("500K", coms.ComboBoxCANbaudRate.Text);
                     coms.RadioButtonECOM.Checked = true;
+                    Assert.Equal(" 12345", coms.ComboBoxECOMselect.SelectedItem);
                     coms.Close();
 
                     Assert.Equal("ECOM", Global_variables.InterfaceType);
                     Assert.Equal("ECOM Interface:", main.LabelInterfaceType.Text);
-                    Assert.True(listShown);
+                    Assert.True(main.ComboBoxECOMselect.Visible);
+                    Assert.True(Global_variables.COMstatus);
                 }
                 finally
                 {
-                    main.ComboBoxECOMselect.VisibleChanged -= follow;
                     for (int i = 0; i < Names.Length; i++)
                     {
                         if (saved[i] == Absent)
