@@ -21,7 +21,14 @@ namespace WindowsApp1.Tests
 
                 Assert.False(Global_variables.AutoDetectMode);
                 Assert.Equal("False", Interaction.GetSetting("SenderCAN Plus config", "Settings", "AutoDetect Mode", "TRUE"));
-                Interaction.SaveSetting("SenderCAN Plus config", "Settings", "AutoDetect Mode", "True");
+
+                about = My.MyProject.Forms.FormAbout;
+                about.Show();
+                Assert.False(about.CheckBoxAutoDetectSenderCANs.Checked);
+                about.CheckBoxAutoDetectSenderCANs.Checked = true;
+                about.Close();
+                Assert.True(Global_variables.AutoDetectMode);
+                Assert.Equal("True", Interaction.GetSetting("SenderCAN Plus config", "Settings", "AutoDetect Mode", "TRUE"));
             });
         }
     }

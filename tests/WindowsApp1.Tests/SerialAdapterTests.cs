@@ -31,6 +31,8 @@ namespace WindowsApp1.Tests
                 Assert.Equal(300L, Global_variables.CANrxTimeStamp);
                 Assert.Equal(12345678L, Global_variables.SenderCANdetectPartNumber[0x81]);
                 Assert.Equal("02.15", Global_variables.SenderCANdetectVersion[0x81]);
+                // no unit stays listed at that address for the next detection round
+                Global_variables.SenderCANdetectPartNumber[0x81] = 0;
             });
         }
 
