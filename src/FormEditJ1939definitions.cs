@@ -758,10 +758,16 @@ namespace WindowsApp1
 
         // An SPN that exists is changed where it stands (the selected entry when it has that
         // number, as entries without a number all hold -1); a new one goes where
-        // MakeSpaceForNewSPN puts it. The fields are read as loadj1939definitions reads them.
+        // MakeSpaceForNewSPN puts it. The fields are read as loadj1939definitions reads them,
+        // which ends the list at SPN 0, so an SPN number that reads as 0 is not saved.
         private void ButtonSave_Click(object sender, EventArgs e)
         {
             double spn = Conversion.Val(TextBoxSPNnumber.Text);
+            if (spn == 0)
+            {
+                Interaction.MsgBox("Enter an SPN number before saving.", MsgBoxStyle.Exclamation, null);
+                return;
+            }
             int k;
             if (J1939_definitions.CheckIfSPNexists(spn))
             {

@@ -1555,7 +1555,20 @@ namespace WindowsApp1
         {
             get { return _ComboBoxBatteryCANdefinitions; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            set { _ComboBoxBatteryCANdefinitions = value; }
+            set
+            {
+                EventHandler eventHandler = ComboBoxBatteryCANdefinitions_SelectedIndexChanged;
+                if (_ComboBoxBatteryCANdefinitions != null)
+                {
+                    _ComboBoxBatteryCANdefinitions.SelectedIndexChanged -= eventHandler;
+                }
+
+                _ComboBoxBatteryCANdefinitions = value;
+                if (_ComboBoxBatteryCANdefinitions != null)
+                {
+                    _ComboBoxBatteryCANdefinitions.SelectedIndexChanged += eventHandler;
+                }
+            }
         }
 
         internal virtual System.Windows.Forms.TextBox TextBoxCOMstatus

@@ -52,6 +52,13 @@ namespace WindowsApp1
                 LabelSPNinfoPGNtitleOutput2, LabelSPNinfoLowLimitOutput2, LabelSPNinfoHighLimitOutput2, LabelSPNinfoUnitsOutput2);
         }
 
+        // The battery page has no source address field.
+        private void ComboBoxBatteryCANdefinitions_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            FillCANfieldsFromDefinition(ComboBoxBatteryCANdefinitions.SelectedIndex, TextBox8009, TextBox8010, TextBox8011, TextBox8012, TextBox8013, ComboBoxTXrateBattery, null, TextBox8015, TextBox8016,
+                _LabelSPNinfoPGNtitleBattery, _LabelSPNinfoLowLimitBattery, _LabelSPNinfoHighLimitBattery, _LabelSPNinfoUnitsBattery);
+        }
+
         private void FillCANfieldsFromDefinition(int k, TextBox PGN, TextBox SPN, TextBox StartPosition, TextBox DataLength, TextBox Priority, ComboBox TXrate, TextBox SourceAddress,
             TextBox Resolution, TextBox Offset, Label PGNtitle, Label LowLimit, Label HighLimit, Label Units)
         {
@@ -73,7 +80,10 @@ namespace WindowsApp1
                 // hold leaves the message disabled.
                 TXrate.SelectedIndex = Math.Max(0, TXrate.FindStringExact(Conversions.ToString(Global_variables.J1939PGNtransmitRate[k]) + " ms"));
             }
-            SourceAddress.Text = Conversions.ToString(Global_variables.J1939PGNsourceAddress[k]);
+            if (SourceAddress != null)
+            {
+                SourceAddress.Text = Conversions.ToString(Global_variables.J1939PGNsourceAddress[k]);
+            }
             Resolution.Text = Conversions.ToString(Global_variables.J1939SPNdataResolution[k]);
             Offset.Text = Conversions.ToString(Global_variables.J1939SPNdataOffset[k]);
             PGNtitle.Text = Global_variables.J1939PGNtitle[k];

@@ -128,6 +128,42 @@ namespace WindowsApp1.Tests
         }
 
         [Fact]
+        public void SaveWithAnEmptySPNNumberWritesNothing()
+        {
+            string text = Entry(100, "Alpha") + Entry(200, "Beta") + "SPN number=0\n";
+            WithDefinitions(text, (editor, main, file) =>
+            {
+                editor.ComboBoxSPNselect.SelectedIndex = -1;
+                editor.TextBoxSPNnumber.Text = "";
+                editor.TextBoxSPNtitle.Text = "Nameless";
+                bool told = false;
+                // The message box is modal: a timer closes it.
+                var closer = new System.Windows.Forms.Timer { Interval = 100 };
+                closer.Tick += (sender, e) =>
+                {
+                    foreach (System.Windows.Forms.Form open in System.Windows.Forms.Application.OpenForms)
+                    {
+                        if (open.Modal)
+                        {
+                            closer.Stop();
+                            told = true;
+                            open.Close();
+                            return;
+                        }
+                    }
+                };
+                closer.Start();
+                editor.ButtonSave.PerformClick();
+                closer.Dispose();
+
+                Assert.True(told);
+                Assert.Equal(text, File.ReadAllText(file));
+                Assert.Equal(new[] { "100  Alpha", "200  Beta" }, Items(editor.ComboBoxSPNselect));
+                Assert.Equal(new[] { "100  Alpha", "200  Beta" }, Items(main.ComboBoxBatteryCANdefinitions));
+            });
+        }
+
+        [Fact]
         public void AnEntryWithAnEmptyFieldIsMarked()
         {
             WithDefinitions(Entry(100, "Alpha", "") + Entry(200, "Beta") + "SPN number=0\n", (editor, main, file) =>

@@ -87,6 +87,9 @@ namespace WindowsApp1.Tests
                 Assert.Equal("61444", form.TextBox5002.Text);
                 Assert.Equal("20 ms", form.ComboBoxTXrateFrequency.Text);
                 Assert.Equal("2", form.TextBox5007.Text);
+                form.ComboBoxBatteryCANdefinitions.SelectedIndex = form.ComboBoxBatteryCANdefinitions.FindString("190  ");
+                Assert.Equal(new byte[] { 0x04, 0xF0, 0x00, 190 }, Global_variables.EEconfig.Skip(771).Take(4).ToArray());
+                Assert.Equal("20 ms", form.ComboBoxTXrateBattery.Text);
 
                 form.LoadConfigFileFromDisk(DefaultConfigFile);
             });
