@@ -10,6 +10,10 @@ namespace WindowsApp1
         {
             // Recalculate the checksum (just in case the user has manually changed additional data since uploading the EEPROM data).
             this.RecalculateChecksum();
+            // The loaded values are not judged against the choices that the configuration shown
+            // before ruled out; the validation timer judges them once they are all in.
+            this.ComboBoxExEngRunSource.DisabledItems.Clear();
+            this.ComboBoxExMachineHoursConfig.DisabledItems.Clear();
             for (int i = 0; i <= 0x147; i++) // 0x147 = 327 (all config entries)
             {
                 string stringValue = "";

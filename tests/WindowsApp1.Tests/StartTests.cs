@@ -154,6 +154,39 @@ namespace WindowsApp1.Tests
             });
         }
 
+        [Fact]
+        public void AFileWithTheEngineRunAndMachineHoursSourcesOpensWhole()
+        {
+            Ui.Run(() =>
+            {
+                FormMain form = Ui.MainWindow();
+                form.ComboBoxChConfig1.SelectedIndex = 1;   // analogue
+                form.ComboBoxExEngRunSource.SelectedIndex = 3;   // "Analog CH 1 value"
+                Ui.WaitFor(() => !form.ComboBoxExMachineHoursConfig.DisabledItems.Contains("Engine speed"));
+                form.ComboBoxExMachineHoursConfig.SelectedIndex = 1;   // "Engine speed"
+                string file = Path.Combine(Path.GetTempPath(), "StartTests " + Guid.NewGuid() + ".SCPcfg");
+                File.WriteAllText(file, form.TextBoxEEmap.Text);
+                try
+                {
+                    // The default configuration has no engine run source, so "Engine speed" is ruled out again.
+                    form.LoadConfigFileFromDisk(DefaultConfigFile);
+                    Ui.WaitFor(() => form.ComboBoxExMachineHoursConfig.DisabledItems.Contains("Engine speed"));
+
+                    form.LoadConfigFileFromDisk(file);
+                    Assert.Equal(1, Global_variables.EEconfig[796]);
+                    Assert.Equal(File.ReadAllText(file), form.TextBoxEEmap.Text);
+                    // The validation timer finds nothing to change in it.
+                    Ui.WaitFor(() => !form.ComboBoxExMachineHoursConfig.DisabledItems.Contains("Engine speed"));
+                    Assert.Equal(File.ReadAllText(file), form.TextBoxEEmap.Text);
+                }
+                finally
+                {
+                    File.Delete(file);
+                    form.LoadConfigFileFromDisk(DefaultConfigFile);
+                }
+            });
+        }
+
         private static System.Collections.Generic.IEnumerable<Control> Descendants(Control parent)
         {
             foreach (Control c in parent.Controls)
