@@ -265,12 +265,6 @@ namespace WindowsApp1
                 while (queueSize > 0)
                 {
                     CANpacketReceivedECOM("EXTENDED");
-                    // DoEvents lets the UI run between frames, which can cause handlers, including
-                    // this method, to run again before the loop ends.
-                    Application.DoEvents();
-                    // The queue size is read again after each receive, so frames that arrive
-                    // during processing are also handled in this pass.
-                    queueSize = (int)GetQueueSize(ECOMhandle, CAN_GET_EFF_SIZE);
                     Global_variables.CANrxValid = 255;
                     if (Global_variables.InProgramMode)
                     {
@@ -280,16 +274,21 @@ namespace WindowsApp1
                     {
                         CAN_common.ProcessCANrx();
                     }
+                    // The UI runs between frames only once each frame has been processed.
+                    Application.DoEvents();
+                    // The queue size is read again after each receive, so frames that arrive
+                    // during processing are also handled in this pass.
+                    queueSize = (int)GetQueueSize(ECOMhandle, CAN_GET_EFF_SIZE);
                 }
 
                 queueSize = (int)GetQueueSize(ECOMhandle, CAN_GET_SFF_SIZE);
                 while (queueSize > 0)
                 {
                     CANpacketReceivedECOM("STANDARD");
-                    Application.DoEvents();
-                    queueSize = (int)GetQueueSize(ECOMhandle, CAN_GET_SFF_SIZE);
                     Global_variables.CANrxValid = 255;
                     CAN_common.ProcessCANrx();
+                    Application.DoEvents();
+                    queueSize = (int)GetQueueSize(ECOMhandle, CAN_GET_SFF_SIZE);
                 }
             }
         }

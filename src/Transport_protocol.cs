@@ -33,6 +33,9 @@ namespace WindowsApp1
                     TPcTSvalid = false;
                     TPaCKvalid = false;
                     TPnACKvalid = false;
+                    // The old timeout is cleared before sending, so a stale expiry cannot end the
+                    // new wait.
+                    FormMain.TimerCOMtimeout.Enabled = false;
                     TPtotalBytes = 806;   // data is hard coded to 806 bytes
                     double math = TPtotalBytes;  // need double format for maths
                     // Rounds up to whole 7-byte packets: 806 / 7 = 115.14, so 116 packets. The
@@ -106,8 +109,7 @@ namespace WindowsApp1
                     {
 
                         COMtimeout = false;
-                        // The ACK wait is set to 10 s. The CTS wait uses whatever interval the
-                        // timer already holds.
+                        // The ACK wait is set to 10 s.
                         FormMain.TimerCOMtimeout.Interval = 10000;
                         FormMain.TimerCOMtimeout.Enabled = true;
                         TPstate = 4;   // wait for Ack or nAck

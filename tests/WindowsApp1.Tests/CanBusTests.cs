@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Drawing;
 using System.Linq;
 using Xunit;
@@ -102,16 +103,40 @@ namespace WindowsApp1.Tests
         }
 
         [Fact]
-        public void DownloadToAnAbsentUnitTimesOut()
+        public void DownloadToAnAbsentUnitTimesOutAfterTheWholeWaitOfItsOwn()
         {
             Ui.Run(() =>
             {
                 FormMain form = Connected();
+                Ui.WaitFor(() => !form.TimerCOMtimeout.Enabled);   // the waits of earlier tests have ended
+                Assert.Equal("Transfer success", StatusAfter(form, form.ButtonDownLoadConfig));
+                // The last download's ACK wait is still running; it must not end this one's CTS wait.
+                var wait = Stopwatch.StartNew();
+                Ui.WaitFor(() => wait.ElapsedMilliseconds > 3000);
                 int unit = form.ComboBoxDetectedUnitsSA.Items.Add("200 (0xC8)");
                 form.ComboBoxDetectedUnitsSA.SelectedIndex = unit;
+                wait.Restart();
                 Assert.Equal("Download fail: COM timeout!!", StatusAfter(form, form.ButtonDownLoadConfig, 30000));
+                Assert.True(wait.ElapsedMilliseconds >= form.TimerCOMtimeout.Interval - 500, wait.ElapsedMilliseconds + " ms"); System.IO.File.AppendAllText("/tmp/el.log", wait.ElapsedMilliseconds + "\n");
                 form.ComboBoxDetectedUnitsSA.Items.RemoveAt(unit);
                 form.ComboBoxDetectedUnitsSA.SelectedIndex = 0;
+            });
+        }
+
+        [Fact]
+        public void UploadClickedWhileTheWindowIsBusyReachesTheUnit()
+        {
+            Ui.Run(() =>
+            {
+                FormMain form = Connected();
+                // The window is busy while the unit answers a detection request and the detection
+                // wait runs out; the click waits in the queue with them.
+                Ui.WaitFor(() => Global_variables.DetectConnectedUnitsState == 2);
+                System.Threading.Thread.Sleep(form.TimerDetectWait.Interval + 200);
+                form.BeginInvoke(new System.Action(() => form.ButtonUpLoadConfig.PerformClick()));
+                Ui.WaitFor(() => !form.ButtonUpLoadConfig.Enabled);
+                Ui.WaitFor(() => form.ButtonUpLoadConfig.Enabled, 20000);
+                Assert.Equal("Upload success", form.RichTextBoxStatus.Text);
             });
         }
     }
