@@ -63,7 +63,7 @@ namespace WindowsApp1
             // ButtonUpdateFirmWare
             ButtonUpdateFirmWare.Location = new Point(29, 87);
             ButtonUpdateFirmWare.Name = "ButtonUpdateFirmWare";
-            ButtonUpdateFirmWare.Size = new Size(380, 29);
+            ButtonUpdateFirmWare.Size = new Size(380, 35);
             ButtonUpdateFirmWare.TabIndex = 2;
             ButtonUpdateFirmWare.Text = "Update SenderCAN Plus firmware";
             ButtonUpdateFirmWare.UseVisualStyleBackColor = true;

@@ -49,7 +49,7 @@ namespace WindowsApp1
             // ButtondownLoad
             ButtondownLoad.Location = new Point(12, 12);
             ButtondownLoad.Name = "ButtondownLoad";
-            ButtondownLoad.Size = new Size(200, 29);
+            ButtondownLoad.Size = new Size(200, 35);
             ButtondownLoad.TabIndex = 0;
             ButtondownLoad.Text = "Download firmware...";
             ButtondownLoad.UseVisualStyleBackColor = true;
@@ -58,7 +58,7 @@ namespace WindowsApp1
             ButtonCancelDownLoad.Enabled = false;
             ButtonCancelDownLoad.Location = new Point(228, 12);
             ButtonCancelDownLoad.Name = "ButtonCancelDownLoad";
-            ButtonCancelDownLoad.Size = new Size(200, 29);
+            ButtonCancelDownLoad.Size = new Size(200, 35);
             ButtonCancelDownLoad.TabIndex = 1;
             ButtonCancelDownLoad.Text = "Cancel";
             ButtonCancelDownLoad.UseVisualStyleBackColor = true;

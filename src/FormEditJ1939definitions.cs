@@ -294,7 +294,7 @@ namespace WindowsApp1
             // ButtonSave
             ButtonSave.Location = new Point(230, 567);
             ButtonSave.Name = "ButtonSave";
-            ButtonSave.Size = new Size(160, 29);
+            ButtonSave.Size = new Size(160, 35);
             ButtonSave.TabIndex = 31;
             ButtonSave.Text = "Save";
             ButtonSave.UseVisualStyleBackColor = true;
@@ -302,7 +302,7 @@ namespace WindowsApp1
             // ButtonDelete
             ButtonDelete.Location = new Point(405, 567);
             ButtonDelete.Name = "ButtonDelete";
-            ButtonDelete.Size = new Size(160, 29);
+            ButtonDelete.Size = new Size(160, 35);
             ButtonDelete.TabIndex = 32;
             ButtonDelete.Text = "Delete";
             ButtonDelete.UseVisualStyleBackColor = true;

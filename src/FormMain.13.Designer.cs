@@ -908,8 +908,6 @@ namespace WindowsApp1
             this.TimerCOMsreSync = new System.Windows.Forms.Timer(this.components);
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.ClientSize = new System.Drawing.Size(1200, 760);
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.ClientSize = new System.Drawing.Size(1200, 760);
             this.TabControl1.SuspendLayout();
             this.GroupBox1.SuspendLayout();
             this.GroupBoxECOMdriver.SuspendLayout();

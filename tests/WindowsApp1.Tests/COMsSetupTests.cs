@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using Microsoft.VisualBasic;
 using Xunit;
 
@@ -57,7 +58,14 @@ namespace WindowsApp1.Tests
                     Assert.Equal("500K", coms.ComboBoxCANbaudRate.Text);
                     coms.RadioButtonECOM.Checked = true;
                     Assert.Equal(" 12345", coms.ComboBoxECOMselect.SelectedItem);
+                    // The log goes to C:\log.txt, under Mono log.txt in the folder C: beside the program.
+                    string log = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "C:", "log.txt");
+                    File.Delete(log);
+                    coms.CheckBoxCANlog.Checked = true;
                     coms.Close();
+                    Ui.WaitFor(() => File.Exists(log) && File.ReadAllText(log).Contains("18EAFF9F  03  F2 FF 00"));   // a detection request
+                    ECOM_CAN.CANlogEnable = false;
+                    File.Delete(log);
 
                     Assert.Equal("ECOM", Global_variables.InterfaceType);
                     Assert.Equal("ECOM Interface:", main.LabelInterfaceType.Text);
