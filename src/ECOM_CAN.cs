@@ -265,6 +265,11 @@ namespace WindowsApp1
                 while (queueSize > 0)
                 {
                     CANpacketReceivedECOM("EXTENDED");
+                    // The UI runs only once the queue is drained, so no handler runs between a
+                    // frame's receipt and its processing, and none runs inside this timer's tick.
+                    // The queue size is read again after each receive, so frames that arrive
+                    // during processing are also handled in this pass.
+                    queueSize = (int)GetQueueSize(ECOMhandle, CAN_GET_EFF_SIZE);
                     Global_variables.CANrxValid = 255;
                     if (Global_variables.InProgramMode)
                     {
@@ -274,21 +279,15 @@ namespace WindowsApp1
                     {
                         CAN_common.ProcessCANrx();
                     }
-                    // The UI runs between frames only once each frame has been processed.
-                    Application.DoEvents();
-                    // The queue size is read again after each receive, so frames that arrive
-                    // during processing are also handled in this pass.
-                    queueSize = (int)GetQueueSize(ECOMhandle, CAN_GET_EFF_SIZE);
                 }
 
                 queueSize = (int)GetQueueSize(ECOMhandle, CAN_GET_SFF_SIZE);
                 while (queueSize > 0)
                 {
                     CANpacketReceivedECOM("STANDARD");
+                    queueSize = (int)GetQueueSize(ECOMhandle, CAN_GET_SFF_SIZE);
                     Global_variables.CANrxValid = 255;
                     CAN_common.ProcessCANrx();
-                    Application.DoEvents();
-                    queueSize = (int)GetQueueSize(ECOMhandle, CAN_GET_SFF_SIZE);
                 }
             }
         }
