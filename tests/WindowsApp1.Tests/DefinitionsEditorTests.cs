@@ -36,6 +36,7 @@ namespace WindowsApp1.Tests
                 {
                     editor.Close();
                     Global_variables.DefaultDefinitionFile = userFile;
+                    J1939_definitions.loadj1939definitions(userFile);
                     File.Delete(file);
                 }
             });
