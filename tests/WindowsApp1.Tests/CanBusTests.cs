@@ -117,7 +117,7 @@ namespace WindowsApp1.Tests
                 form.ComboBoxDetectedUnitsSA.SelectedIndex = unit;
                 wait.Restart();
                 Assert.Equal("Download fail: COM timeout!!", StatusAfter(form, form.ButtonDownLoadConfig, 30000));
-                Assert.True(wait.ElapsedMilliseconds >= form.TimerCOMtimeout.Interval - 500, wait.ElapsedMilliseconds + " ms"); System.IO.File.AppendAllText("/tmp/el.log", wait.ElapsedMilliseconds + "\n");
+                Assert.True(wait.ElapsedMilliseconds >= form.TimerCOMtimeout.Interval - 500, wait.ElapsedMilliseconds + " ms");
                 form.ComboBoxDetectedUnitsSA.Items.RemoveAt(unit);
                 form.ComboBoxDetectedUnitsSA.SelectedIndex = 0;
             });
