@@ -162,7 +162,8 @@ namespace WindowsApp1.Tests
                 FormMain form = Ui.MainWindow();
                 form.ComboBoxChConfig1.SelectedIndex = 1;   // analogue
                 form.ComboBoxExEngRunSource.SelectedIndex = 3;   // "Analog CH 1 value"
-                Ui.WaitFor(() => !form.ComboBoxExMachineHoursConfig.DisabledItems.Contains("Engine speed"));
+                // The validation timer takes the choice into its field and allows "Engine speed".
+                Ui.WaitFor(() => form.TextBox18.Text == "3");
                 form.ComboBoxExMachineHoursConfig.SelectedIndex = 1;   // "Engine speed"
                 string file = Path.Combine(Path.GetTempPath(), "StartTests " + Guid.NewGuid() + ".SCPcfg");
                 File.WriteAllText(file, form.TextBoxEEmap.Text);
@@ -175,8 +176,8 @@ namespace WindowsApp1.Tests
                     form.LoadConfigFileFromDisk(file);
                     Assert.Equal(1, Global_variables.EEconfig[796]);
                     Assert.Equal(File.ReadAllText(file), form.TextBoxEEmap.Text);
-                    // The validation timer finds nothing to change in it.
-                    Ui.WaitFor(() => !form.ComboBoxExMachineHoursConfig.DisabledItems.Contains("Engine speed"));
+                    // The validation timer, which the load leaves to build the lists again, finds nothing to change in it.
+                    Ui.WaitFor(() => form.ComboBoxExMachineHoursConfig.DisabledItems.Count > 0);
                     Assert.Equal(File.ReadAllText(file), form.TextBoxEEmap.Text);
                 }
                 finally
