@@ -20,6 +20,9 @@ namespace WindowsApp1.Tests
         {
             Ui.Run(() =>
             {
+                // The main window's start copies the factory definitions to the user's file that is
+                // loaded again at the end.
+                Ui.MainWindow();
                 // The end of the file must read as SPN 0, or the load would open a message box.
                 Assert.Equal("", Functions.GetVariableFromLine(null));
                 string userFile = Global_variables.DefaultDefinitionFile;
@@ -137,27 +140,7 @@ namespace WindowsApp1.Tests
                 editor.ComboBoxSPNselect.SelectedIndex = -1;
                 editor.TextBoxSPNnumber.Text = "";
                 editor.TextBoxSPNtitle.Text = "Nameless";
-                bool told = false;
-                // The message box is modal: a timer closes it.
-                var closer = new System.Windows.Forms.Timer { Interval = 100 };
-                closer.Tick += (sender, e) =>
-                {
-                    foreach (System.Windows.Forms.Form open in System.Windows.Forms.Application.OpenForms)
-                    {
-                        if (open.Modal)
-                        {
-                            closer.Stop();
-                            told = true;
-                            open.Close();
-                            return;
-                        }
-                    }
-                };
-                closer.Start();
-                editor.ButtonSave.PerformClick();
-                closer.Dispose();
-
-                Assert.True(told);
+                Assert.True(Ui.ClosingMessageBoxes(() => editor.ButtonSave.PerformClick()));
                 Assert.Equal(text, File.ReadAllText(file));
                 Assert.Equal(new[] { "100  Alpha", "200  Beta" }, Items(editor.ComboBoxSPNselect));
                 Assert.Equal(new[] { "100  Alpha", "200  Beta" }, Items(main.ComboBoxBatteryCANdefinitions));

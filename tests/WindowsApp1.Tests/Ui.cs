@@ -60,6 +60,30 @@ namespace WindowsApp1.Tests
             return form;
         }
 
+        /// <summary>Runs the body, closing the message box that it opens; tells whether one opened.</summary>
+        public static bool ClosingMessageBoxes(Action body)
+        {
+            bool shown = false;
+            var closer = new System.Windows.Forms.Timer { Interval = 100 };
+            closer.Tick += (sender, e) =>
+            {
+                foreach (Form open in Application.OpenForms)
+                {
+                    if (open.Modal)
+                    {
+                        closer.Stop();
+                        shown = true;
+                        open.Close();
+                        return;
+                    }
+                }
+            };
+            closer.Start();
+            body();
+            closer.Dispose();
+            return shown;
+        }
+
         /// <summary>Lets the forms and timers run until the condition holds.</summary>
         public static void WaitFor(Func<bool> condition, int timeoutMs = 15000)
         {
