@@ -167,7 +167,7 @@ internal static class Bootloader
                 }
 
                 // control the progress bar display
-                if (Conversion.Int((double)ProgramPacketCount / (double)PacketTotal * 100d) != PrevPercent)
+                if (PacketTotal > 0 && Conversion.Int((double)ProgramPacketCount / (double)PacketTotal * 100d) != PrevPercent)
                 {
                     FormBootloader.ProgressBar1.Value = (int)Math.Round((double)ProgramPacketCount / (double)PacketTotal * 100d);
                     PrevPercent = Conversion.Int((double)ProgramPacketCount / (double)PacketTotal * 100d);
@@ -209,6 +209,7 @@ internal static class Bootloader
         }
         else
         {
+            Global_variables.InProgramMode = false;
             Interaction.MsgBox("COM port failed to open.", MsgBoxStyle.Critical, null);
             FormBootLoader my = FormBootLoader.Default;
             my.RichTextBoxStatus.Text = "";

@@ -64,6 +64,37 @@ namespace WindowsApp1.Tests
         }
 
         [Fact]
+        public void AnAdapterThatDoesNotOpenLeavesProgramMode()
+        {
+            Ui.Run(() =>
+            {
+                bool autoDetect = Global_variables.AutoDetectMode;
+                FormBootLoader bootLoader = FirmwareUpdateFromTheAboutBox(out string hexPath, out string log);
+                Environment.SetEnvironmentVariable("ECOM_STUB_LOG", null);
+                // The link is closed and the adapter that the setup chose is unplugged.
+                CAN_common.CloseCANcoms();
+                uint serialNumber = ECOM_CAN.SelectedECOMserialNumber;
+                ECOM_CAN.SelectedECOMserialNumber = serialNumber + 1;
+                try
+                {
+                    Assert.True(Ui.ClosingMessageBoxes(() => Bootloader.DownLoadProgram(hexPath)));
+                }
+                finally
+                {
+                    ECOM_CAN.SelectedECOMserialNumber = serialNumber;
+                    CAN_common.OpenCANcoms();
+                    Global_variables.AutoDetectMode = autoDetect;
+                }
+
+                Assert.False(Global_variables.InProgramMode);
+                Assert.True(bootLoader.ButtondownLoad.Enabled);
+                bootLoader.Close();
+                File.Delete(hexPath);
+                File.Delete(log);
+            });
+        }
+
+        [Fact]
         public void CancelEndsInAborted()
         {
             Ui.Run(() =>
