@@ -294,7 +294,7 @@ namespace WindowsApp1
 		public void TextBoxFMI_textChanged(object Sender, EventArgs e)
 		{
 			int num = Array.IndexOf((Array)TextBoxFMI, RuntimeHelpers.GetObjectValue(Sender));
-			ComboBoxFMI[num].SelectedIndex = checked((int)Math.Round(Conversion.Val(TextBoxFMI[num].Text)));
+			ComboBoxFMI[num].SelectedIndex = Math.Min(Math.Max(checked((int)Math.Round(Conversion.Val(TextBoxFMI[num].Text))), 0), 31);
 		}
 
 		public void TextboxEE_textChanged(object Sender, EventArgs e)

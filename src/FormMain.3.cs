@@ -474,7 +474,7 @@ namespace WindowsApp1
         private void TextBox8000_TextChanged(object sender, EventArgs e)
         {
             int TextConvert = (int)Math.Round(Conversion.Val(TextBox8000.Text));
-            if (TextConvert > 1)
+            if (TextConvert > 1 | TextConvert < 0)
             {
                 TextConvert = 0;
             }
@@ -495,7 +495,7 @@ namespace WindowsApp1
         private void TextBox9000_TextChanged(object sender, EventArgs e)
         {
             int TextConvert = (int)Math.Round(Conversion.Val(TextBox9000.Text));
-            if (TextConvert > 9)
+            if (TextConvert > 9 | TextConvert < 0)
             {
                 TextConvert = 0;
             }

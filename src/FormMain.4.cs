@@ -213,7 +213,7 @@ namespace WindowsApp1
 
         private void TextBox7001_TextChanged(object sender, EventArgs e)
         {
-            var num = Conversions.ToInteger(TextBox7001.Text);
+            var num = (int)Math.Round(Conversion.Val(TextBox7001.Text));
             ComboBoxOutputCANtimeout2.SelectedIndex = num & 127;
             ComboBoxOutputCloseOpen2.SelectedIndex = checked((int)Math.Round((double)((num & 128) / 128)));
         }
@@ -392,12 +392,12 @@ namespace WindowsApp1
 
         private void TextBox38_TextChanged(object sender, EventArgs e)
         {
-            ComboBoxA1PGNpriority.SelectedIndex = checked((int)Math.Round(Conversion.Val(TextBox38.Text)));
+            ComboBoxA1PGNpriority.SelectedIndex = Math.Min(Math.Max(checked((int)Math.Round(Conversion.Val(TextBox38.Text))), 0), 7);
         }
 
         private void TextBox37_TextChanged(object sender, EventArgs e)
         {
-            ComboBoxA1SPNdataLength.SelectedIndex = checked((int)Math.Round(Conversion.Val(TextBox37.Text) - 1.0));
+            ComboBoxA1SPNdataLength.SelectedIndex = Math.Min(Math.Max(checked((int)Math.Round(Conversion.Val(TextBox37.Text) - 1.0)), -1), 31);
         }
 
         private void ComboBoxA1SPNdataLength_SelectedIndexChanged(object sender, EventArgs e)
@@ -412,7 +412,7 @@ namespace WindowsApp1
 
         private void TextBox36_TextChanged(object sender, EventArgs e)
         {
-            ComboBoxA1SPNstartPosition.SelectedIndex = checked((int)Math.Round(Conversion.Val(TextBox36.Text)));
+            ComboBoxA1SPNstartPosition.SelectedIndex = Math.Min(Math.Max(checked((int)Math.Round(Conversion.Val(TextBox36.Text))), 0), 63);
         }
 
         private void ComboBoxDetectedUnitsSA_SelectedIndexChanged(object sender, EventArgs e)
@@ -423,7 +423,7 @@ namespace WindowsApp1
 
         private void TextBox1094_TextChanged(object sender, EventArgs e)
         {
-            ComboBoxA2SPNstartPosition.SelectedIndex = checked((int)Math.Round(Conversion.Val(TextBox1094.Text)));
+            ComboBoxA2SPNstartPosition.SelectedIndex = Math.Min(Math.Max(checked((int)Math.Round(Conversion.Val(TextBox1094.Text))), 0), 63);
         }
 
         private void ComboBoxA2SPNstartPosition_SelectedIndexChanged(object sender, EventArgs e)
@@ -433,7 +433,7 @@ namespace WindowsApp1
 
         private void TextBox1095_TextChanged(object sender, EventArgs e)
         {
-            ComboBoxA2SPNdataLength.SelectedIndex = checked((int)Math.Round(Conversion.Val(TextBox1095.Text) - 1.0));
+            ComboBoxA2SPNdataLength.SelectedIndex = Math.Min(Math.Max(checked((int)Math.Round(Conversion.Val(TextBox1095.Text) - 1.0)), -1), 31);
         }
 
         private void ComboBoxA2SPNdataLength_SelectedIndexChanged(object sender, EventArgs e)
@@ -443,7 +443,7 @@ namespace WindowsApp1
 
         private void TextBox1096_TextChanged(object sender, EventArgs e)
         {
-            ComboBoxA2PGNpriority.SelectedIndex = checked((int)Math.Round(Conversion.Val(TextBox1096.Text)));
+            ComboBoxA2PGNpriority.SelectedIndex = Math.Min(Math.Max(checked((int)Math.Round(Conversion.Val(TextBox1096.Text))), 0), 7);
         }
 
         private void ComboBoxA2PGNpriority_SelectedIndexChanged(object sender, EventArgs e)
@@ -458,17 +458,17 @@ namespace WindowsApp1
 
         private void TextBox3003_TextChanged(object sender, EventArgs e)
         {
-            ComboBoxA3SPNstartPosition.SelectedIndex = checked((int)Math.Round(Conversion.Val(TextBox3003.Text)));
+            ComboBoxA3SPNstartPosition.SelectedIndex = Math.Min(Math.Max(checked((int)Math.Round(Conversion.Val(TextBox3003.Text))), 0), 63);
         }
 
         private void TextBox3004_TextChanged(object sender, EventArgs e)
         {
-            ComboBoxA3SPNdataLength.SelectedIndex = checked((int)Math.Round(Conversion.Val(TextBox3004.Text) - 1.0));
+            ComboBoxA3SPNdataLength.SelectedIndex = Math.Min(Math.Max(checked((int)Math.Round(Conversion.Val(TextBox3004.Text) - 1.0)), -1), 31);
         }
 
         private void TextBox3005_TextChanged(object sender, EventArgs e)
         {
-            ComboBoxA3PGNpriority.SelectedIndex = checked((int)Math.Round(Conversion.Val(TextBox3005.Text)));
+            ComboBoxA3PGNpriority.SelectedIndex = Math.Min(Math.Max(checked((int)Math.Round(Conversion.Val(TextBox3005.Text))), 0), 7);
         }
 
         private void ComboBoxA3tableLength_SelectedIndexChanged(object sender, EventArgs e)
@@ -503,7 +503,7 @@ namespace WindowsApp1
 
         private void TextBox4003_TextChanged(object sender, EventArgs e)
         {
-            ComboBoxA4SPNstartPosition.SelectedIndex = checked((int)Math.Round(Conversion.Val(TextBox4003.Text)));
+            ComboBoxA4SPNstartPosition.SelectedIndex = Math.Min(Math.Max(checked((int)Math.Round(Conversion.Val(TextBox4003.Text))), 0), 63);
         }
 
         private void ComboBoxA4SPNdataLength_SelectedIndexChanged(object sender, EventArgs e)
@@ -513,7 +513,7 @@ namespace WindowsApp1
 
         private void TextBox4004_TextChanged(object sender, EventArgs e)
         {
-            ComboBoxA4SPNdataLength.SelectedIndex = checked((int)Math.Round(Conversion.Val(TextBox4004.Text) - 1.0));
+            ComboBoxA4SPNdataLength.SelectedIndex = Math.Min(Math.Max(checked((int)Math.Round(Conversion.Val(TextBox4004.Text) - 1.0)), -1), 31);
         }
 
         private void ComboBoxA4PGNpriority_SelectedIndexChanged(object sender, EventArgs e)
@@ -523,7 +523,7 @@ namespace WindowsApp1
 
         private void TextBox4005_TextChanged(object sender, EventArgs e)
         {
-            ComboBoxA4PGNpriority.SelectedIndex = checked((int)Math.Round(Conversion.Val(TextBox4005.Text)));
+            ComboBoxA4PGNpriority.SelectedIndex = Math.Min(Math.Max(checked((int)Math.Round(Conversion.Val(TextBox4005.Text))), 0), 7);
         }
 
         private void ComboBoxFrequencySPNstartPosition_SelectedIndexChanged(object sender, EventArgs e)
@@ -543,17 +543,17 @@ namespace WindowsApp1
 
         private void TextBox5004_TextChanged(object sender, EventArgs e)
         {
-            ComboBoxFrequencySPNstartPosition.SelectedIndex = checked((int)Math.Round(Conversion.Val(TextBox5004.Text)));
+            ComboBoxFrequencySPNstartPosition.SelectedIndex = Math.Min(Math.Max(checked((int)Math.Round(Conversion.Val(TextBox5004.Text))), 0), 63);
         }
 
         private void TextBox5005_TextChanged(object sender, EventArgs e)
         {
-            ComboBoxFrequencySPNdataLength.SelectedIndex = checked((int)Math.Round(Conversion.Val(TextBox5005.Text) - 1.0));
+            ComboBoxFrequencySPNdataLength.SelectedIndex = Math.Min(Math.Max(checked((int)Math.Round(Conversion.Val(TextBox5005.Text) - 1.0)), -1), 31);
         }
 
         private void TextBox5006_TextChanged(object sender, EventArgs e)
         {
-            ComboBoxFrequencyPGNpriority.SelectedIndex = checked((int)Math.Round(Conversion.Val(TextBox5006.Text)));
+            ComboBoxFrequencyPGNpriority.SelectedIndex = Math.Min(Math.Max(checked((int)Math.Round(Conversion.Val(TextBox5006.Text))), 0), 7);
         }
 
         private void ComboBoxOutput1SPNdataLength_SelectedIndexChanged(object sender, EventArgs e)
@@ -568,12 +568,12 @@ namespace WindowsApp1
 
         private void TextBox6003_TextChanged(object sender, EventArgs e)
         {
-            ComboBoxOutput1SPNdataLength.SelectedIndex = checked((int)Math.Round(Conversion.Val(TextBox6003.Text) - 1.0));
+            ComboBoxOutput1SPNdataLength.SelectedIndex = Math.Min(Math.Max(checked((int)Math.Round(Conversion.Val(TextBox6003.Text) - 1.0)), -1), 31);
         }
 
         private void TextBox6004_TextChanged(object sender, EventArgs e)
         {
-            ComboBoxOutput1SPNstartPosition.SelectedIndex = checked((int)Math.Round(Conversion.Val(TextBox6004.Text)));
+            ComboBoxOutput1SPNstartPosition.SelectedIndex = Math.Min(Math.Max(checked((int)Math.Round(Conversion.Val(TextBox6004.Text))), 0), 63);
         }
 
         private void ComboBoxOutput2SPNdataLength_SelectedIndexChanged(object sender, EventArgs e)
@@ -583,7 +583,7 @@ namespace WindowsApp1
 
         private void TextBox7003_TextChanged(object sender, EventArgs e)
         {
-            ComboBoxOutput2SPNdataLength.SelectedIndex = checked((int)Math.Round(Conversion.Val(TextBox7003.Text) - 1.0));
+            ComboBoxOutput2SPNdataLength.SelectedIndex = Math.Min(Math.Max(checked((int)Math.Round(Conversion.Val(TextBox7003.Text) - 1.0)), -1), 31);
         }
 
         private void ComboBoxOutput2SPNstartPosition_SelectedIndexChanged(object sender, EventArgs e)
@@ -593,7 +593,7 @@ namespace WindowsApp1
 
         private void TextBox7004_TextChanged(object sender, EventArgs e)
         {
-            ComboBoxOutput2SPNstartPosition.SelectedIndex = checked((int)Math.Round(Conversion.Val(TextBox7004.Text)));
+            ComboBoxOutput2SPNstartPosition.SelectedIndex = Math.Min(Math.Max(checked((int)Math.Round(Conversion.Val(TextBox7004.Text))), 0), 63);
         }
 
         private void ComboBoxBatterySPNstartPosition_SelectedIndexChanged(object sender, EventArgs e)
@@ -603,7 +603,7 @@ namespace WindowsApp1
 
         private void TextBox8011_TextChanged(object sender, EventArgs e)
         {
-            ComboBoxBatterySPNstartPosition.SelectedIndex = checked((int)Math.Round(Conversion.Val(TextBox8011.Text)));
+            ComboBoxBatterySPNstartPosition.SelectedIndex = Math.Min(Math.Max(checked((int)Math.Round(Conversion.Val(TextBox8011.Text))), 0), 63);
         }
 
         private void ComboBoxBatterySPNdataLength_SelectedIndexChanged(object sender, EventArgs e)
@@ -613,7 +613,7 @@ namespace WindowsApp1
 
         private void TextBox8012_TextChanged(object sender, EventArgs e)
         {
-            ComboBoxBatterySPNdataLength.SelectedIndex = checked((int)Math.Round(Conversion.Val(TextBox8012.Text) - 1.0));
+            ComboBoxBatterySPNdataLength.SelectedIndex = Math.Min(Math.Max(checked((int)Math.Round(Conversion.Val(TextBox8012.Text) - 1.0)), -1), 31);
         }
 
         private void ComboBoxBatteryPGNpriority_SelectedIndexChanged(object sender, EventArgs e)
@@ -623,7 +623,7 @@ namespace WindowsApp1
 
         private void TextBox8013_TextChanged(object sender, EventArgs e)
         {
-            ComboBoxBatteryPGNpriority.SelectedIndex = checked((int)Math.Round(Conversion.Val(TextBox8013.Text)));
+            ComboBoxBatteryPGNpriority.SelectedIndex = Math.Min(Math.Max(checked((int)Math.Round(Conversion.Val(TextBox8013.Text))), 0), 7);
         }
 
         private void TimerCANactive_Tick(object sender, EventArgs e)

@@ -337,7 +337,7 @@ namespace WindowsApp1
     }
     private void TextBox18_TextChanged( object sender, EventArgs e )
     {
-      if ( Conversion.Val( TextBox18.Text ) >= ComboBoxExEngRunSource.Items.Count )
+      if ( Conversion.Val( TextBox18.Text ) >= ComboBoxExEngRunSource.Items.Count | Conversion.Val( TextBox18.Text ) < 0 )
       {
         ComboBoxExEngRunSource.SelectedIndex = 0;
       }

@@ -80,7 +80,7 @@ namespace WindowsApp1
             else if (num == 19)
             {
                 Global_variables.EEconfig[68] = (byte)((long)Math.Round(Conversion.Val(this.TextBoxEE[19].Text)) & 0xFF);
-                this.ComboBoxAlarmHoldOff.SelectedIndex = (int)Math.Round(Conversion.Val(Conversion.Val(this.TextBoxEE[19].Text)));
+                this.ComboBoxAlarmHoldOff.SelectedIndex = Math.Min(Math.Max((int)Math.Round(Conversion.Val(Conversion.Val(this.TextBoxEE[19].Text))), 0), 250);
             }
             else if (num == 20)
             {
@@ -161,7 +161,7 @@ namespace WindowsApp1
             else if (num == 44)
             {
                 Global_variables.EEconfig[105] = (byte)((long)Math.Round(Conversion.Val(this.TextBoxEE[44].Text)) & 0xFF);
-                this.ComboBoxA1WarnShut1delay.SelectedIndex = (int)Math.Round(Conversion.Val(this.TextBoxEE[44].Text));
+                this.ComboBoxA1WarnShut1delay.SelectedIndex = Math.Min(Math.Max((int)Math.Round(Conversion.Val(this.TextBoxEE[44].Text)), 0), 250);
             }
             else if (num == 45)
             {
@@ -181,7 +181,7 @@ namespace WindowsApp1
             else if (num == 48)
             {
                 Global_variables.EEconfig[112] = (byte)((long)Math.Round(Conversion.Val(this.TextBoxEE[48].Text)) & 0xFF);
-                this.ComboBoxA1WarnShut2delay.SelectedIndex = (int)Math.Round(Conversion.Val(this.TextBoxEE[48].Text));
+                this.ComboBoxA1WarnShut2delay.SelectedIndex = Math.Min(Math.Max((int)Math.Round(Conversion.Val(this.TextBoxEE[48].Text)), 0), 250);
             }
             else if (num == 49)
             {
@@ -275,7 +275,7 @@ namespace WindowsApp1
             else if (num == 102)
             {
                 Global_variables.EEconfig[248] = (byte)((long)Math.Round(Conversion.Val(this.TextBoxEE[102].Text)) & 0xFF);
-                this.ComboBoxA2WarnShut1Delay.SelectedIndex = (int)Math.Round(Conversion.Val(this.TextBoxEE[102].Text));
+                this.ComboBoxA2WarnShut1Delay.SelectedIndex = Math.Min(Math.Max((int)Math.Round(Conversion.Val(this.TextBoxEE[102].Text)), 0), 250);
             }
             else if (num == 103)
             {
@@ -295,7 +295,7 @@ namespace WindowsApp1
             else if (num == 106)
             {
                 Global_variables.EEconfig[255] = (byte)((long)Math.Round(Conversion.Val(this.TextBoxEE[106].Text)) & 0xFF);
-                this.ComboBoxA2WarnShut2delay.SelectedIndex = (int)Math.Round(Conversion.Val(this.TextBoxEE[106].Text));
+                this.ComboBoxA2WarnShut2delay.SelectedIndex = Math.Min(Math.Max((int)Math.Round(Conversion.Val(this.TextBoxEE[106].Text)), 0), 250);
             }
             else if (num == 107)
             {
@@ -389,7 +389,7 @@ namespace WindowsApp1
             else if (num == 160)
             {
                 Global_variables.EEconfig[391] = (byte)((long)Math.Round(Conversion.Val(this.TextBoxEE[160].Text)) & 0xFF);
-                this.ComboBoxA3WarnShut1Delay.SelectedIndex = (int)Math.Round(Conversion.Val(this.TextBoxEE[160].Text));
+                this.ComboBoxA3WarnShut1Delay.SelectedIndex = Math.Min(Math.Max((int)Math.Round(Conversion.Val(this.TextBoxEE[160].Text)), 0), 250);
             }
             else if (num == 161)
             {
@@ -409,7 +409,7 @@ namespace WindowsApp1
             else if (num == 164)
             {
                 Global_variables.EEconfig[398] = (byte)((long)Math.Round(Conversion.Val(this.TextBoxEE[164].Text)) & 0xFF);
-                this.ComboBoxA3WarnShut2Delay.SelectedIndex = (int)Math.Round(Conversion.Val(this.TextBoxEE[164].Text));
+                this.ComboBoxA3WarnShut2Delay.SelectedIndex = Math.Min(Math.Max((int)Math.Round(Conversion.Val(this.TextBoxEE[164].Text)), 0), 250);
             }
             else if (num == 165)
             {
@@ -503,7 +503,7 @@ namespace WindowsApp1
             else if (num == 218)
             {
                 Global_variables.EEconfig[534] = (byte)((long)Math.Round(Conversion.Val(this.TextBoxEE[218].Text)) & 0xFF);
-                this.ComboBoxA4WarnShut1Delay.SelectedIndex = (int)Math.Round(Conversion.Val(this.TextBoxEE[218].Text));
+                this.ComboBoxA4WarnShut1Delay.SelectedIndex = Math.Min(Math.Max((int)Math.Round(Conversion.Val(this.TextBoxEE[218].Text)), 0), 250);
             }
             else if (num == 219)
             {
@@ -523,7 +523,7 @@ namespace WindowsApp1
             else if (num == 222)
             {
                 Global_variables.EEconfig[541] = (byte)((long)Math.Round(Conversion.Val(this.TextBoxEE[222].Text)) & 0xFF);
-                this.ComboBoxA4WarnShut2Delay.SelectedIndex = (int)Math.Round(Conversion.Val(this.TextBoxEE[222].Text));
+                this.ComboBoxA4WarnShut2Delay.SelectedIndex = Math.Min(Math.Max((int)Math.Round(Conversion.Val(this.TextBoxEE[222].Text)), 0), 250);
             }
             else if (num == 223)
             {
@@ -624,7 +624,7 @@ namespace WindowsApp1
             else if (num == 277)
             {
                 Global_variables.EEconfig[681] = (byte)((long)Math.Round(Conversion.Val(this.TextBoxEE[277].Text)) & 0xFF);
-                this.ComboBoxFreqWarnShut1Delay.SelectedIndex = (int)Math.Round(Conversion.Val(this.TextBoxEE[277].Text));
+                this.ComboBoxFreqWarnShut1Delay.SelectedIndex = Math.Min(Math.Max((int)Math.Round(Conversion.Val(this.TextBoxEE[277].Text)), 0), 250);
             }
             else if (num == 278)
             {
@@ -644,7 +644,7 @@ namespace WindowsApp1
             else if (num == 281)
             {
                 Global_variables.EEconfig[688] = (byte)((long)Math.Round(Conversion.Val(this.TextBoxEE[281].Text)) & 0xFF);
-                this.ComboBoxFreqWarnShut2Delay.SelectedIndex = (int)Math.Round(Conversion.Val(this.TextBoxEE[281].Text));
+                this.ComboBoxFreqWarnShut2Delay.SelectedIndex = Math.Min(Math.Max((int)Math.Round(Conversion.Val(this.TextBoxEE[281].Text)), 0), 250);
             }
             else if (num == 282)
             {
@@ -801,7 +801,7 @@ namespace WindowsApp1
             else if (num == 312)
             {
                 Global_variables.EEconfig[762] = (byte)((long)Math.Round(Conversion.Val(this.TextBoxEE[312].Text)) & 0xFF);
-                this.ComboBoxBattWarnShut1Delay.SelectedIndex = (int)Math.Round(Conversion.Val(this.TextBoxEE[312].Text));
+                this.ComboBoxBattWarnShut1Delay.SelectedIndex = Math.Min(Math.Max((int)Math.Round(Conversion.Val(this.TextBoxEE[312].Text)), 0), 250);
             }
             else if (num == 313)
             {
@@ -821,7 +821,7 @@ namespace WindowsApp1
             else if (num == 316)
             {
                 Global_variables.EEconfig[769] = (byte)((long)Math.Round(Conversion.Val(this.TextBoxEE[316].Text)) & 0xFF);
-                this.ComboBoxBattWarnShut2Delay.SelectedIndex = (int)Math.Round(Conversion.Val(this.TextBoxEE[316].Text));
+                this.ComboBoxBattWarnShut2Delay.SelectedIndex = Math.Min(Math.Max((int)Math.Round(Conversion.Val(this.TextBoxEE[316].Text)), 0), 250);
             }
             else if (num == 317)
             {

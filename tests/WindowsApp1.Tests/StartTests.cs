@@ -82,6 +82,12 @@ namespace WindowsApp1.Tests
                 Assert.Equal("Warning below level", form.ComboBoxWarnShut1configCH1.Text);
                 Assert.False(form.CheckBoxGlobalHoldOffA1WarnShut1.Checked);
 
+                // An empty output field reads as 0; an FMI above 31 selects the list's end.
+                form.TextBox7001.Text = "";
+                Assert.Equal(0, form.ComboBoxOutputCANtimeout2.SelectedIndex);
+                form.TextBox46.Text = "40";
+                Assert.Equal(31, form.ComboBox1.SelectedIndex);
+
                 // A definition from the library fills the channel's fields, its rate by the list's "<N> ms".
                 form.ComboBoxFrequencyCANdefinitions.SelectedIndex = form.ComboBoxFrequencyCANdefinitions.FindString("190  ");
                 Assert.Equal("61444", form.TextBox5002.Text);
