@@ -35,7 +35,7 @@ namespace WindowsApp1
             int address;
             var data = default(byte);
             {
-                var withBlock = System.IO.File.OpenText(FileName);
+                using var withBlock = System.IO.File.OpenText(FileName);
                 while ((withBlock.ReadLine() ?? "") is var line && Strings.Mid(line, 1, 1) == "(")
                 {
                     address = (int)Math.Round(Conversion.Val(Strings.Mid(line, 2, 3)));

@@ -325,7 +325,7 @@ namespace WindowsApp1
             Interaction.SaveSetting("SenderCAN Plus config", "Config File", "Last Config File Name", fileName);
             if (fileName == null)
                 return;
-            var streamWriter = MyProject.Computer.FileSystem.OpenTextFileWriter(fileName, false);
+            using var streamWriter = MyProject.Computer.FileSystem.OpenTextFileWriter(fileName, false);
             streamWriter.Write(TextBoxEEmap.Text);
             streamWriter.Close();
         }

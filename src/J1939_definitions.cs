@@ -55,7 +55,7 @@ namespace WindowsApp1
                 My.MyProject.Forms.FormMain.ComboBoxOutput2CANdefinitions.Items.Clear();
                 My.MyProject.Forms.FormMain.ComboBoxBatteryCANdefinitions.Items.Clear();
 
-                var reader = File.OpenText(FileName);
+                using var reader = File.OpenText(FileName);
                 bool eof = false;
                 while (eof == false)
                 {
@@ -243,7 +243,8 @@ namespace WindowsApp1
                 ProjectData.SetProjectError(exception1);
                 Interaction.MsgBox("ID File load error: " + FileName, MsgBoxStyle.Critical, null);
                 // This stops in an attached debugger after the message box.
-                Debugger.Break();
+                if (Debugger.IsAttached)
+                    Debugger.Break();
                 ProjectData.ClearProjectError();
             }
         }
@@ -256,7 +257,7 @@ namespace WindowsApp1
         {
             int k;
             // The false argument overwrites the file instead of appending to it.
-            var writer = My.MyProject.Computer.FileSystem.OpenTextFileWriter(FileName, false);
+            using var writer = My.MyProject.Computer.FileSystem.OpenTextFileWriter(FileName, false);
             {
                 var withBlock = writer;
                 int num = Global_variables.TotalSPNmessages;
@@ -450,9 +451,9 @@ namespace WindowsApp1
             var loopTo = Global_variables.TotalSPNmessages;
             checked
             {
-                // This loop starts at index 1, so entry 0 is not added to these lists. Only the
-                // main form's lists are refilled; the edit form's list is left unchanged.
-                for (k = 1; k <= loopTo; k++)
+                // Every entry from index 0 is added, so a list index matches the definition index.
+                // Only the main form's lists are refilled; the edit form's list is left unchanged.
+                for (k = 0; k <= loopTo; k++)
                 {
                     // The labels use the same format as in loadj1939definitions, but without the "
                     // *" marker, because the empty-field check exists only during loading.

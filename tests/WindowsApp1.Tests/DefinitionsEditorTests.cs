@@ -154,6 +154,10 @@ namespace WindowsApp1.Tests
             {
                 Assert.Equal(new[] { "100  Alpha *", "200  Beta" }, Items(editor.ComboBoxSPNselect));
                 Assert.Equal(new[] { "100  Alpha *", "200  Beta" }, Items(main.ComboBoxInput1CANdefinitions));
+
+                // Filled again from the arrays, the channel lists hold every entry, without the mark.
+                J1939_definitions.LoadSPNcomboBoxes();
+                Assert.Equal(new[] { "100  Alpha", "200  Beta" }, Items(main.ComboBoxInput1CANdefinitions));
             });
         }
 
