@@ -38,7 +38,7 @@ namespace WindowsApp1
                 Global_variables.EEconfig[17] = (byte)((long)Math.Round(Conversion.Val(this.TextBoxEE[14].Text)) & 0xFF);
                 Global_variables.EEconfig[18] = (byte)Math.Round((((long)Math.Round(Conversion.Val(this.TextBoxEE[14].Text))) & 0xFF00) / 256.0);
                 Global_variables.EEconfig[19] = (byte)Math.Round((((long)Math.Round(Conversion.Val(this.TextBoxEE[14].Text))) & 0xFF0000) / 65536.0);
-                Global_variables.EEconfig[20] = checked((byte)Math.Round((((long)Math.Round(Conversion.Val(this.TextBoxEE[14].Text))) & -16777216L) / 16777216.0));
+                Global_variables.EEconfig[20] = checked((byte)Math.Round((((long)Math.Round(Conversion.Val(this.TextBoxEE[14].Text))) & 0xFF000000L) / 16777216.0));
             }
             else if (num == 15)
             {

@@ -85,12 +85,12 @@ namespace WindowsApp1
                 }
                 Functions.DelayMs(50);
                 // Milliseconds since local midnight, e.g. 01:02:03.004 gives 3600000 + 120000 +
-                // 3000 + 4 = 3723004. Now is read four times, so a second rolling over between
-                // reads can skew the start value.
-                ZaldarenCANRxTimeStampStart = DateAndTime.Now.Hour * 3600 * 1000;
-                ZaldarenCANRxTimeStampStart += DateAndTime.Now.Minute * 60 * 1000;
-                ZaldarenCANRxTimeStampStart += DateAndTime.Now.Second * 1000;
-                ZaldarenCANRxTimeStampStart += DateAndTime.Now.Millisecond;         // get timestamp start time
+                // 3000 + 4 = 3723004. Now is read once, so every field comes from the same instant.
+                DateTime now = DateAndTime.Now;
+                ZaldarenCANRxTimeStampStart = now.Hour * 3600 * 1000;
+                ZaldarenCANRxTimeStampStart += now.Minute * 60 * 1000;
+                ZaldarenCANRxTimeStampStart += now.Second * 1000;
+                ZaldarenCANRxTimeStampStart += now.Millisecond;         // get timestamp start time
                 // The bus is turned on last, only after speed and termination have been sent.
                 com.Write((":G\r\n"));  //turn on can
                 com = null;
@@ -376,9 +376,8 @@ namespace WindowsApp1
             }
             else if (FIFOCANrxInPointer < FIFOCANrxOutPointer)
             {
-                // Uses 1000 rather than the 1001 slot count, so this level reads one low after a
-                // wrap. For example, in = 5 and out = 998 gives 7.
-                FIFOlevel = 1000 - FIFOCANrxOutPointer + FIFOCANrxInPointer;
+                // The ring has 1001 slots, so in = 5 and out = 998 gives 8.
+                FIFOlevel = 1001 - FIFOCANrxOutPointer + FIFOCANrxInPointer;
             }
             else
             {
