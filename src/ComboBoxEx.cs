@@ -32,7 +32,7 @@ public class ComboBoxEx : System.Windows.Forms.ComboBox
             return;
         }
 
-        string Text = base.Items[e.Index].ToString();
+        string itemText = base.Items[e.Index].ToString();
 
         e.DrawBackground();
 
@@ -43,14 +43,14 @@ public class ComboBoxEx : System.Windows.Forms.ComboBox
 
             using (SolidBrush b = new SolidBrush(Color.Gray))
             {
-                e.Graphics.DrawString( Text, base.Font, (Brush)b, (float)e.Bounds.X, (float)e.Bounds.Y);
+                e.Graphics.DrawString( itemText, base.Font, b, e.Bounds.X, e.Bounds.Y);
             }
         }
         else
         {
             using (SolidBrush b = new SolidBrush(e.ForeColor))
             {
-                e.Graphics.DrawString( Text, base.Font, (Brush)b, (float)e.Bounds.X, (float)e.Bounds.Y);
+                e.Graphics.DrawString( itemText, base.Font, b, e.Bounds.X, e.Bounds.Y);
             }
         }
 

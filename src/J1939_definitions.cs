@@ -57,7 +57,7 @@ namespace WindowsApp1
 
                 using var reader = File.OpenText(FileName);
                 bool eof = false;
-                while (eof == false)
+                while (!eof)
                 {
                     //first line is the SPN number
                     StrIn = reader.ReadLine();
@@ -71,22 +71,22 @@ namespace WindowsApp1
                         continue;
                     }
 
-                    //file read checking
-                    bool filereaderror = false;
+                    //empty field checking
+                    bool hasEmptyField = false;
 
                     //next is the SPN title
                     StrIn = reader.ReadLine();
                     Global_variables.J1939SPNtitle[k] = Functions.GetVariableFromLine(StrIn);
                     if (Operators.CompareString(Global_variables.J1939SPNtitle[k], "", false) == 0)
                     {
-                        filereaderror = true;
+                        hasEmptyField = true;
                     }
                     //next is the SPN units
                     StrIn = reader.ReadLine();
                     Global_variables.J1939SPNunits[k] = Functions.GetVariableFromLine(StrIn);
                     if (Operators.CompareString(Global_variables.J1939SPNunits[k], "", false) == 0)
                     {
-                        filereaderror = true;
+                        hasEmptyField = true;
                     }
                     //next is the SPN low range
                     StrIn = reader.ReadLine();
@@ -99,7 +99,7 @@ namespace WindowsApp1
                     // value into 0, which would look like a real limit.
                     if (Operators.CompareString(strTemp, "", false) == 0)
                     {
-                        filereaderror = true;
+                        hasEmptyField = true;
                     }
                     //next is the SPN high range
                     StrIn = reader.ReadLine();
@@ -107,14 +107,14 @@ namespace WindowsApp1
                     Global_variables.J1939SPNhighLimit[k] = checked((long)Math.Round(Conversion.Val(strTemp)));
                     if (Operators.CompareString(strTemp, "", false) == 0)
                     {
-                        filereaderror = true;
+                        hasEmptyField = true;
                     }
                     //next is the SPN data length
                     StrIn = reader.ReadLine();
                     Global_variables.J1939SPNdataLength[k] = Functions.GetVariableFromLine(StrIn);
                     if (Operators.CompareString(Global_variables.J1939SPNdataLength[k], "", false) == 0)
                     {
-                        filereaderror = true;
+                        hasEmptyField = true;
                     }
                     //next is the SPN data resolution
                     StrIn = reader.ReadLine();
@@ -122,7 +122,7 @@ namespace WindowsApp1
                     Global_variables.J1939SPNdataResolution[k] = Conversion.Val(strTemp);
                     if (Operators.CompareString(strTemp, "", false) == 0)
                     {
-                        filereaderror = true;
+                        hasEmptyField = true;
                     }
                     //next is the SPN data offset
                     StrIn = reader.ReadLine();
@@ -130,7 +130,7 @@ namespace WindowsApp1
                     Global_variables.J1939SPNdataOffset[k] = Conversion.Val(strTemp);
                     if (Operators.CompareString(strTemp, "", false) == 0)
                     {
-                        filereaderror = true;
+                        hasEmptyField = true;
                     }
                     //next is the PGN number
                     StrIn = reader.ReadLine();
@@ -138,14 +138,14 @@ namespace WindowsApp1
                     Global_variables.J1939PGNnumber[k] = checked((long)Math.Round(Conversion.Val(strTemp)));
                     if (Operators.CompareString(strTemp, "", false) == 0)
                     {
-                        filereaderror = true;
+                        hasEmptyField = true;
                     }
                     //next is the PGN title
                     StrIn = reader.ReadLine();
                     Global_variables.J1939PGNtitle[k] = Functions.GetVariableFromLine(StrIn);
                     if (Operators.CompareString(Global_variables.J1939PGNtitle[k], "", false) == 0)
                     {
-                        filereaderror = true;
+                        hasEmptyField = true;
                     }
                     //next is the PGN start bit
                     StrIn = reader.ReadLine();
@@ -155,7 +155,7 @@ namespace WindowsApp1
                     Global_variables.J1939PGNstartBit[k] = checked((int)Math.Round(Conversion.Val(strTemp)));
                     if (Operators.CompareString(strTemp, "", false) == 0)
                     {
-                        filereaderror = true;
+                        hasEmptyField = true;
                     }
                     //next is the PGN transmit rate
                     StrIn = reader.ReadLine();
@@ -163,7 +163,7 @@ namespace WindowsApp1
                     Global_variables.J1939PGNtransmitRate[k] = checked((int)Math.Round(Conversion.Val(strTemp)));
                     if (Operators.CompareString(strTemp, "", false) == 0)
                     {
-                        filereaderror = true;
+                        hasEmptyField = true;
                     }
                     //next is the PGN priority
                     StrIn = reader.ReadLine();
@@ -173,7 +173,7 @@ namespace WindowsApp1
                     Global_variables.J1939PGNpriority[k] = checked((byte)Math.Round(Conversion.Val(strTemp)));
                     if (Operators.CompareString(strTemp, "", false) == 0)
                     {
-                        filereaderror = true;
+                        hasEmptyField = true;
                     }
                     //next is the PGN source address
                     StrIn = reader.ReadLine();
@@ -181,7 +181,7 @@ namespace WindowsApp1
                     Global_variables.J1939PGNsourceAddress[k] = checked((byte)Math.Round(Conversion.Val(strTemp)));
                     if (Operators.CompareString(strTemp, "", false) == 0)
                     {
-                        filereaderror = true;
+                        hasEmptyField = true;
                     }
 
                     //next is the display decimal places
@@ -190,7 +190,7 @@ namespace WindowsApp1
                     Global_variables.J1939displayDecimalPlaces[k] = checked((int)Math.Round(Conversion.Val(strTemp)));
                     if (Operators.CompareString(strTemp, "", false) == 0)
                     {
-                        filereaderror = true;
+                        hasEmptyField = true;
                     }
 
 
@@ -212,7 +212,7 @@ namespace WindowsApp1
                     }
                     // A record with any empty field is still loaded and listed. The trailing " *"
                     // is the only sign of the empty field.
-                    if (filereaderror == true)
+                    if (hasEmptyField)
                     {
                         comboText = comboText + " *";
                     }
@@ -236,11 +236,11 @@ namespace WindowsApp1
                 // with SPN 0 stores -1, so every loop bounded by it runs zero times.
                 Global_variables.TotalSPNmessages = checked(k - 1);
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
                 // The error is recorded in the VB project error state while the message is shown,
                 // then cleared before returning.
-                ProjectData.SetProjectError(exception1);
+                ProjectData.SetProjectError(ex);
                 Interaction.MsgBox("ID File load error: " + FileName, MsgBoxStyle.Critical, null);
                 // This stops in an attached debugger after the message box.
                 if (Debugger.IsAttached)
@@ -259,33 +259,32 @@ namespace WindowsApp1
             // The false argument overwrites the file instead of appending to it.
             using var writer = My.MyProject.Computer.FileSystem.OpenTextFileWriter(FileName, false);
             {
-                var withBlock = writer;
-                int num = Global_variables.TotalSPNmessages;
+                int lastIndex = Global_variables.TotalSPNmessages;
                 // Entries 0 through TotalSPNmessages are written in array order, which keeps the
                 // sorted order produced by MakeSpaceForNewSPN.
-                for (k = 0; k <= num; k = checked(k + 1))
+                for (k = 0; k <= lastIndex; k = checked(k + 1))
                 {
                     // The "0.000" format writes 190 as "190.000". On loading, Val reads it back as
                     // 190.
-                    withBlock.WriteLine("SPN number=" + Strings.Format(Global_variables.J1939SPNnumber[k], "0.000"));
-                    withBlock.WriteLine("SPN title=" + Global_variables.J1939SPNtitle[k]);
-                    withBlock.WriteLine("SPN units=" + Global_variables.J1939SPNunits[k]);
+                    writer.WriteLine("SPN number=" + Strings.Format(Global_variables.J1939SPNnumber[k], "0.000"));
+                    writer.WriteLine("SPN title=" + Global_variables.J1939SPNtitle[k]);
+                    writer.WriteLine("SPN units=" + Global_variables.J1939SPNunits[k]);
                     // Conversion.Str puts a leading space before non-negative numbers. Val skips
                     // that space on reading.
-                    withBlock.WriteLine("SPN low limit=" + Conversion.Str(Global_variables.J1939SPNlowLimit[k]));
-                    withBlock.WriteLine("SPN high limit=" + Conversion.Str(Global_variables.J1939SPNhighLimit[k]));
-                    withBlock.WriteLine("SPN data length=" + Global_variables.J1939SPNdataLength[k]);
-                    withBlock.WriteLine("SPN data resolution=" + Conversion.Str(Global_variables.J1939SPNdataResolution[k]));
-                    withBlock.WriteLine("SPN data offset=" + Conversion.Str(Global_variables.J1939SPNdataOffset[k]));
-                    withBlock.WriteLine("PGN number=" + Conversion.Str(Global_variables.J1939PGNnumber[k]));
-                    withBlock.WriteLine("PGN title=" + Global_variables.J1939PGNtitle[k]);
-                    withBlock.WriteLine("PGN start bit=" + Conversion.Str(Global_variables.J1939PGNstartBit[k]));
-                    withBlock.WriteLine("PGN transmit rate=" + Conversion.Str(Global_variables.J1939PGNtransmitRate[k]));
-                    withBlock.WriteLine("PGN priority=" + Conversion.Str(Global_variables.J1939PGNpriority[k]));
-                    withBlock.WriteLine("PGN source address=" + Conversion.Str(Global_variables.J1939PGNsourceAddress[k]));
-                    withBlock.WriteLine("Display decimal places=" + Conversion.Str(Global_variables.J1939displayDecimalPlaces[k]));
+                    writer.WriteLine("SPN low limit=" + Conversion.Str(Global_variables.J1939SPNlowLimit[k]));
+                    writer.WriteLine("SPN high limit=" + Conversion.Str(Global_variables.J1939SPNhighLimit[k]));
+                    writer.WriteLine("SPN data length=" + Global_variables.J1939SPNdataLength[k]);
+                    writer.WriteLine("SPN data resolution=" + Conversion.Str(Global_variables.J1939SPNdataResolution[k]));
+                    writer.WriteLine("SPN data offset=" + Conversion.Str(Global_variables.J1939SPNdataOffset[k]));
+                    writer.WriteLine("PGN number=" + Conversion.Str(Global_variables.J1939PGNnumber[k]));
+                    writer.WriteLine("PGN title=" + Global_variables.J1939PGNtitle[k]);
+                    writer.WriteLine("PGN start bit=" + Conversion.Str(Global_variables.J1939PGNstartBit[k]));
+                    writer.WriteLine("PGN transmit rate=" + Conversion.Str(Global_variables.J1939PGNtransmitRate[k]));
+                    writer.WriteLine("PGN priority=" + Conversion.Str(Global_variables.J1939PGNpriority[k]));
+                    writer.WriteLine("PGN source address=" + Conversion.Str(Global_variables.J1939PGNsourceAddress[k]));
+                    writer.WriteLine("Display decimal places=" + Conversion.Str(Global_variables.J1939displayDecimalPlaces[k]));
                     // The blank line is the separator that loadj1939definitions reads past.
-                    withBlock.WriteLine("");
+                    writer.WriteLine("");
                 }
             }
             writer.Close();
@@ -298,7 +297,6 @@ namespace WindowsApp1
         /// <returns></returns>
         public static bool CheckIfSPNexists(double NewSPN)
         {
-            bool CheckIfSPNexists;
             int k;
             bool spnfound = false;
             var loopTo = Global_variables.TotalSPNmessages;
@@ -313,8 +311,7 @@ namespace WindowsApp1
                     break;
                 }
             }
-            CheckIfSPNexists = spnfound;
-            return CheckIfSPNexists;
+            return spnfound;
         }
 
         /// <summary>
@@ -324,7 +321,6 @@ namespace WindowsApp1
         /// <returns></returns>
         public static int MakeSpaceForNewSPN(double NewSPNnumber)
         {
-            int MakeSpaceForNewSPN;
             int k = 0;
             bool spnfound = false;
             while (k <= Global_variables.TotalSPNmessages)
@@ -345,12 +341,11 @@ namespace WindowsApp1
             {
                 // Example: numbers 100, 200, 300 (last index 2) and a new 150 give k = 1. The last
                 // index becomes 3, entries 2 and 1 move to 3 and 2, and the caller fills slot 1.
-                var loopTo = Global_variables.TotalSPNmessages;
                 checked
                 {
                     // The copy runs from the top down so that each entry is moved before it is
                     // overwritten.
-                    for (int j = loopTo; j >= k + 1; j -= 1)
+                    for (int j = Global_variables.TotalSPNmessages; j >= k + 1; j -= 1)
                     {
                         Global_variables.J1939SPNnumber[j] = Global_variables.J1939SPNnumber[j - 1];
                         Global_variables.J1939SPNtitle[j] = Global_variables.J1939SPNtitle[j - 1];
@@ -373,8 +368,7 @@ namespace WindowsApp1
             // If no larger number was found, k is the old last index plus one, which is the new
             // last slot, and nothing is shifted. The caller must fill every field at the returned
             // index.
-            MakeSpaceForNewSPN = k;
-            return MakeSpaceForNewSPN;
+            return k;
         }
 
         /// <summary>
@@ -401,11 +395,11 @@ namespace WindowsApp1
             {
                 checked
                 {
-                    int num = Global_variables.TotalSPNmessages - 1;
+                    int newLastIndex = Global_variables.TotalSPNmessages - 1;
                     // Each later entry moves up one place. The last slot keeps its old copy, but
                     // it lies beyond TotalSPNmessages after the decrement, so it is not written or
                     // listed.
-                    for (int i = k; i <= num; i++)
+                    for (int i = k; i <= newLastIndex; i++)
                     {
                         Global_variables.J1939SPNnumber[i] = Global_variables.J1939SPNnumber[i + 1];
                         Global_variables.J1939SPNtitle[i] = Global_variables.J1939SPNtitle[i + 1];
