@@ -22,7 +22,7 @@ internal static class Bootloader
 
     static string TargetCPU;
     // 0 = small, 1 = big
-    static byte CPUtype = 0;
+    static byte CPUtype = SMALL;
 
     // Hex file program data
     static long[] ProgAddress = new long[PROGRAM_MEMORY + 1];
@@ -39,8 +39,6 @@ internal static class Bootloader
     {
         int i;
 
-        int N;
-
         string PktHex;
 
         DownLoadSuccess = false;
@@ -49,7 +47,7 @@ internal static class Bootloader
 
         FormBootloader.ButtondownLoad.Enabled = false;
         FormBootloader.ButtonCancelDownLoad.Enabled = true;
-        FormBootloader.ProgressBar1.Value = Conversions.ToInteger("0");
+        FormBootloader.ProgressBar1.Value = 0;
         ProgramPacketCount = 0;
 
         FormBootloader.LabelSwitchOn.Text = "Wait For Switch ON.....";              // CHANGED 12-09-2010 to new text
@@ -156,14 +154,14 @@ internal static class Bootloader
                         Global_variables.CANtxSourceAddress = (byte)Functions.HexToDecimal(Strings.Right(PktHex, 2));
                         Global_variables.CANtxDataLength = Conversions.ToByte(ProgDataLength[(int)ProgramPacketCount]);
 
-                        for (N = Global_variables.CANtxDataLength, i = 1; i <= N; i++)          // was 8 BEFORE
+                        for (i = 1; i <= Global_variables.CANtxDataLength; i++)          // was 8 BEFORE
                             Global_variables.CANtxData[i - 1] = Conversions.ToByte(ProgData[(int)ProgramPacketCount, i]);
                     }
 
                     CAN_common.TransmitSingleCANmessageExtended();
 
-                    double TMP = (double)ProgramPacketCount / (double)PacketTotal * 100d;
-                    FormBootloader.LabelSwitchOn.Text = "Programming: " + Strings.Format(TMP, "0.0") + "%";
+                    double percent = (double)ProgramPacketCount / (double)PacketTotal * 100d;
+                    FormBootloader.LabelSwitchOn.Text = "Programming: " + Strings.Format(percent, "0.0") + "%";
                 }
 
                 // control the progress bar display
@@ -258,11 +256,11 @@ internal static class Bootloader
     {
         string LoadData;
 
-        int RecordCount;                                //  N = total records in LoadData   
-        int N, n;
+        int RecordCount;                                // data bytes in this record
+        int n;
 
         int AddressPage = 0;
-        bool ToBigAddr = false;
+        bool TooBigAddr = false;
 
         FormBootLoader.Default.RichTextBoxStatus.Text = FormBootLoader.Default.RichTextBoxStatus.Text + "Calculating number of packets to send....\r\n";
 
@@ -289,11 +287,11 @@ internal static class Bootloader
 
                             if ((AddressPage > 2))
                             {                   // higher CPU memory -
-                                ToBigAddr = true;
+                                TooBigAddr = true;
                             }                                        //     cannot program
                             else
                             {
-                                ToBigAddr = false;
+                                TooBigAddr = false;
                                 ProgAddress[(int)PacketTotal] = AddressPage;
                                 ProgData[(int)PacketTotal, 0] = "new data page";
                                 ProgDataLength[(int)PacketTotal] = 0;
@@ -303,7 +301,7 @@ internal static class Bootloader
                     }
 
                     // bypass all records if CPU type indicates data memory overrun
-                    else if (Operators.CompareString(Strings.Mid(LoadData, 8, 2), "00", false) == 0 & !ToBigAddr)
+                    else if (Operators.CompareString(Strings.Mid(LoadData, 8, 2), "00", false) == 0 & !TooBigAddr)
                     {
 
                         // get the record count
@@ -313,7 +311,7 @@ internal static class Bootloader
                         if (RecordCount < 9)
                         {
                             ProgAddress[(int)PacketTotal] = Functions.HexToDecimal(Strings.Mid(LoadData, 4, 4));
-                            for (N = RecordCount, n = 1; n <= N; n++)
+                            for (n = 1; n <= RecordCount; n++)
                                 ProgData[(int)PacketTotal, n] = Functions.HexToDecimal(Strings.Mid(LoadData, 8 + (n * 2), 2));
 
                             // get the actual data length
@@ -338,7 +336,7 @@ internal static class Bootloader
                             // write last 8 bytes
                             ProgAddress[(int)PacketTotal] = Functions.HexToDecimal(Strings.Mid(LoadData, 4, 4)) + 8;
 
-                            for (N = RecordCount, n = 9; n <= N; n++)
+                            for (n = 9; n <= RecordCount; n++)
                             {
                                 ProgData[(int)PacketTotal, n - 8] = Functions.HexToDecimal(Strings.Mid(LoadData, 8 + (n * 2), 2));
                             }

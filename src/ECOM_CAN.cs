@@ -55,7 +55,7 @@ namespace WindowsApp1
         private static extern IntPtr CANOpen(int SerialNumber, byte BaudRate, ref byte ErrorReturnCode);
 
         [DllImport("ecommlib.dll", EntryPoint = "CANSetupDevice", ExactSpelling = true, CharSet = CharSet.Ansi, SetLastError = true)]
-        private static extern IntPtr CANSetupDevice(IntPtr Handle, byte SetupCommand, byte SetupProprty);
+        private static extern IntPtr CANSetupDevice(IntPtr Handle, byte SetupCommand, byte SetupProperty);
 
         [DllImport("ecommlib.dll", EntryPoint = "CloseDevice", ExactSpelling = true, CharSet = CharSet.Ansi, SetLastError = true)]
         private static extern byte CloseDevice(IntPtr Handle);
@@ -375,7 +375,7 @@ namespace WindowsApp1
                     while (true)
                     {
                         CANerrorCode = FindNextDevice(searchHandle, ref deviceInfo);
-                        if (CANerrorCode != 0)
+                        if (CANerrorCode != ECI_NO_ERROR)
                         {
                             break;
                         }
@@ -414,7 +414,7 @@ namespace WindowsApp1
                     while (true)
                     {
                         CANerrorCode = FindNextDevice(searchHandle, ref deviceInfo);
-                        if (CANerrorCode != 0)
+                        if (CANerrorCode != ECI_NO_ERROR)
                         {
                             break;
                         }

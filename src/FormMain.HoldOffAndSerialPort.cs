@@ -132,7 +132,7 @@ namespace WindowsApp1
                     else
                     {
                         // chksum good
-                        ZaldarenUKCAN.ExtractRXcanDataZaldarenUk();
+                        ZaldarenUKCAN.ExtractRXcanDataZaldarenUK();
                     }
                 }
             }

@@ -76,7 +76,7 @@ namespace WindowsApp1
                 case 2:  // wait for CTS
                     FormMain.RichTextBoxStatus.ForeColor = Color.DarkGreen;
                     FormMain.RichTextBoxStatus.Text = "Awaiting CTS....";
-                    if (TPcTSvalid == true)
+                    if (TPcTSvalid)
                     {
                         TPtXcount = 0;
                         TPtXbyteCount = 0;
@@ -119,11 +119,11 @@ namespace WindowsApp1
                     FormMain.RichTextBoxStatus.ForeColor = Color.DarkGreen;
                     FormMain.RichTextBoxStatus.Text = "Awaiting response....";
                     // NACK is checked first, so a NACK wins if both flags are set.
-                    if (TPnACKvalid == true)
+                    if (TPnACKvalid)
                     {
                         TPstate = 6;  // nAck
                     }
-                    else if (TPaCKvalid == true)
+                    else if (TPaCKvalid)
                     {
                         TPstate = 5;   // Ack
                     }
@@ -169,7 +169,7 @@ namespace WindowsApp1
         /// </summary>
         public static void UpLoadStateMachine()
         {
-            bool allZeros;
+            bool allBlank;
             switch (UpLoadState)
             {
                 case 0:  //disabled button idle no rts no mccp
@@ -197,14 +197,14 @@ namespace WindowsApp1
                     FormMain.TimerBAMtimeout.Enabled = true;
                     break;
                 case 2:  // BAM so request can't be CTS
-                    if (BAMrxReady == true) // correct CAN response received 
+                    if (BAMrxReady) // correct CAN response received 
                     {
                         UpLoadState = 3;
 
                     }
                     else
                     {
-                        if (BAMtimeout == true) // no CANInput message so timeout if no rx message set by BAMtimeout 
+                        if (BAMtimeout) // no CANInput message so timeout if no rx message set by BAMtimeout 
                         {
                             FormMain.RichTextBoxStatus.ForeColor = Color.Red;
                             FormMain.RichTextBoxStatus.Text = "Uploads fail: Receive timeout!!";
@@ -214,18 +214,17 @@ namespace WindowsApp1
                     }
                     break;
                 case 3:  // check for non blank data 
-                    // Here "all zeros" means every byte is 0xFF, which is treated as a blank
-                    // configuration. EEconfig is left unchanged in that case.
-                    allZeros = true;
+                    // Every byte 0xFF is a blank configuration. EEconfig is left unchanged then.
+                    allBlank = true;
                     for (int i = 0; i <= (BAMmessageSize - 1); i++)
                     {
-                        if (BAMrxData[i] != 0xFF) allZeros = false;
+                        if (BAMrxData[i] != 0xFF) allBlank = false;
                     }
-                    if (allZeros == false)
+                    if (!allBlank)
                     {
                         for (int i = 0; i <= (BAMmessageSize - 1); i++)
                         {
-                            EEconfig[i] = (byte)(BAMrxData[i]);
+                            EEconfig[i] = BAMrxData[i];
 
                         }
                         FormMain.DisplayUpLoadedConfig();

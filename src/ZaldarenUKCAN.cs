@@ -38,9 +38,9 @@ namespace WindowsApp1
             try
             {
                 SerialPort com = FormMain.SerialPort1;
-                if (com.IsOpen == false)
+                if (!com.IsOpen)
                 {
-                    com.PortName = (Conversions.ToString(Interaction.GetSetting("SenderCAN Plus config", "Settings", "USB Com Port", "COM1")));
+                    com.PortName = Interaction.GetSetting("SenderCAN Plus config", "Settings", "USB Com Port", "COM1");
                     com.BaudRate = Conversions.ToInteger(Interaction.GetSetting("SenderCAN Plus config", "Settings", "USB Baud Rate", "512000"));
                     com.ReadBufferSize = 40960;
                     RXpacketLength = Conversions.ToInteger(Interaction.GetSetting("SenderCAN Plus config", "Settings", "CAN To USB Data PAcket Length", "22"));
@@ -55,7 +55,7 @@ namespace WindowsApp1
                 }
                 // An unrecognised speed string sends no speed command, and the adapter keeps
                 // whatever speed it already has.
-                baud = Conversions.ToString(Interaction.GetSetting("SenderCAN Plus config", "Settings", "CAN Baud Rate", "250K"));
+                baud = Interaction.GetSetting("SenderCAN Plus config", "Settings", "CAN Baud Rate", "250K");
                 if ((baud) == ("125K"))
                 {
                     com.Write((":a\r\n"));  //125k
@@ -93,7 +93,6 @@ namespace WindowsApp1
                 ZaldarenCANRxTimeStampStart += now.Millisecond;         // get timestamp start time
                 // The bus is turned on last, only after speed and termination have been sent.
                 com.Write((":G\r\n"));  //turn on can
-                com = null;
                 COMopenError = false;
                 COMstatus = true;
             }
@@ -109,12 +108,11 @@ namespace WindowsApp1
         public static void CloseCANcomsZaldarenUK()
         {
             SerialPort com = FormMain.SerialPort1;
-            if (com.IsOpen == true)
+            if (com.IsOpen)
             {
                 com.Write((":R\r\n"));  //close can
                 com.Close();
             }
-            com = null;
         }
 
         /// <summary>
@@ -123,8 +121,8 @@ namespace WindowsApp1
         /// </summary>
         public static void ResetCOMsZaldarenUK()
         {
-            bool temp;
-            temp = COMstatus;
+            bool wasOpen;
+            wasOpen = COMstatus;
             // COMstatus is captured before closing so the reopen decision reflects the state on
             // entry.
             CloseCANcomsZaldarenUK();          // stop com port
@@ -137,12 +135,12 @@ namespace WindowsApp1
                 // Pumps messages so the timer tick that sets GPtimeout can run on this UI thread.
                 Application.DoEvents();
             }
-            while (GPtimeout == false);
+            while (!GPtimeout);
             COMstatus = false;
             CANrxCheckSumErrors = 0;
             CANrxPacketCount = 0;
             CANtxPacketCount = 0;
-            if (temp == true) OpenCANcomsZaldarenUK();
+            if (wasOpen) OpenCANcomsZaldarenUK();
         }
 
         /// <summary>
@@ -154,7 +152,7 @@ namespace WindowsApp1
             // The threshold is raised so no DataReceived fires during the resync. The wait ends on
             // the TimerCOMsreSync flag instead.
             com.ReceivedBytesThreshold = 10000;           // will not reach this so will trigger on timeout
-            if (com.IsOpen == false) com.Open();
+            if (!com.IsOpen) com.Open();
             com.Write((":X\r\n"));                          // puts Zaldaren into re-sync mode
             ReSyncTimeOut = false;
             FormMain.TimerCOMsreSync.Enabled = true;
@@ -162,7 +160,7 @@ namespace WindowsApp1
             {
                 Application.DoEvents();
             }
-            while (ReSyncTimeOut == false);
+            while (!ReSyncTimeOut);
             int SizeToRead = com.BytesToRead;
             // Discards whatever arrived during the resync window. RXtemp must hold at least
             // BytesToRead bytes.
@@ -170,7 +168,6 @@ namespace WindowsApp1
             // Restores packet-sized triggering before normal traffic resumes with ":g".
             com.ReceivedBytesThreshold = RXpacketLength;    // normal value
             com.Write((":g\r\n"));
-            com = null;
         }
 
         /// <summary>
@@ -201,13 +198,12 @@ namespace WindowsApp1
             }
             twait = twait + "\r\n";
             SerialPort com = FormMain.SerialPort1;
-            if (com.IsOpen == true)
+            if (com.IsOpen)
             {
                 // The text already ends with CR LF, so a second CR LF follows it.
                 com.Write(twait + "\r\n");
                 CANtxPacketCount = CANtxPacketCount + 1;
             }
-            com = null;
             n = 1;
             // 5000 DoEvents passes act as a short pacing delay between frames. ZaldarenCANtxBusy
             // stays true until it ends.
@@ -244,12 +240,11 @@ namespace WindowsApp1
             }
             twait = twait + "\r\n";
             SerialPort com = FormMain.SerialPort1;
-            if (com.IsOpen == true)
+            if (com.IsOpen)
             {
                 com.Write(twait + "\r\n");
                 CANtxPacketCount = CANtxPacketCount + 1;
             }
-            com = null;
             n = 1;
             do
             {
@@ -288,7 +283,7 @@ namespace WindowsApp1
         /// flags and length, bytes 6 to 13 are data, 14 to 16 are error counts and status, and 17
         /// to 20 are a 32-bit timestamp.
         /// </summary>
-        public static void ExtractRXcanDataZaldarenUk()
+        public static void ExtractRXcanDataZaldarenUK()
         {
             RXarbID = RXpacket[1];   // convert CAN ID to big endian order used internally
             RXarbID *= 256;
@@ -302,8 +297,8 @@ namespace WindowsApp1
             rxPGN = (long)Math.Round((RXarbID & 0X1FFFF00) / 256.0);
             // The whole top ID byte is stored as the priority, not just its priority bits. For
             // 0x18FEF100 that value is 0x18.
-            rxPriority = (byte)(RXpacket[1]);
-            rxSourceAddress = (RXpacket[4]);
+            rxPriority = RXpacket[1];
+            rxSourceAddress = RXpacket[4];
             // Bit 0x40 of the flags byte marks an extended ID.
             if ((RXpacket[5] & 0x40) == 0x40)
             {
@@ -324,7 +319,7 @@ namespace WindowsApp1
                 }
                 else
                 {
-                    RXdata[i - 1] = (byte)(RXpacket[i + 5]);
+                    RXdata[i - 1] = RXpacket[i + 5];
                 }
             }
             rxErrors = RXpacket[14];
@@ -473,12 +468,11 @@ namespace WindowsApp1
             twait = twait + DecToHex2((byte)(Conversion.Int(RepetitionMS / 256.0)));
             twait = twait + DecToHex2((byte)(RepetitionMS & 0xFF));
             SerialPort com = FormMain.SerialPort1;
-            if (com.IsOpen == true)
+            if (com.IsOpen)
             {
                 com.Write(twait + "\r\n");
                 CANtxPacketCount = CANtxPacketCount + 1;
             }
-            com = null;
         }
 
         /// <summary>
@@ -492,12 +486,11 @@ namespace WindowsApp1
             Message = (byte)(MessageNo & 0xFF);
             twait = ":n" + DecToHex2(Message);
             SerialPort com = FormMain.SerialPort1;
-            if (com.IsOpen == true)
+            if (com.IsOpen)
             {
                 com.Write(twait + "\r\n");
                 CANtxPacketCount = CANtxPacketCount + 1;
             }
-            com = null;
         }
     }
 }

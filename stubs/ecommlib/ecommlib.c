@@ -144,7 +144,7 @@ static struct {
     /* download (TP.CM RTS/CTS) in progress */
     int tp_active;
     uint8_t tp_peer;            /* the sender's source address */
-    unsigned tp_size, tp_packets, tp_next;
+    unsigned tp_packets, tp_next;
     uint8_t tp_buf[255 * 7];
 
     /* program mode */
@@ -319,7 +319,6 @@ static void on_rts(uint8_t peer, const uint8_t *d, unsigned len)
 
     unit.tp_active = 1;
     unit.tp_peer = peer;
-    unit.tp_size = size;
     unit.tp_packets = packets;
     unit.tp_next = 1;
 

@@ -20,7 +20,7 @@ namespace WindowsApp1.Tests
                 packet.CopyTo(Global_variables.RXpacket, 0);
                 Global_variables.SenderCANdetectPartNumber[0x81] = 0;
 
-                ZaldarenUKCAN.ExtractRXcanDataZaldarenUk();
+                ZaldarenUKCAN.ExtractRXcanDataZaldarenUK();
                 Assert.NotEqual(Global_variables.FIFOCANrxInPointer, Global_variables.FIFOCANrxOutPointer);
                 ZaldarenUKCAN.CheckZaldarenUKCANrx();
 
@@ -46,7 +46,7 @@ namespace WindowsApp1.Tests
                 byte[] packet = { 0x3A, 0x00, 0x00, 0x01, 0x23, 0x02, 0x11, 0x22, 9, 9, 9, 9, 9, 9, 0, 0, 0, 0, 0, 0, 0, 0 };
                 packet.CopyTo(Global_variables.RXpacket, 0);
 
-                ZaldarenUKCAN.ExtractRXcanDataZaldarenUk();
+                ZaldarenUKCAN.ExtractRXcanDataZaldarenUK();
                 Assert.Equal(0, Global_variables.FIFOCANrxInPointer);
                 ZaldarenUKCAN.CanRXfifoPull();
 
