@@ -90,7 +90,7 @@ namespace WindowsApp1
             TextBoxEEmap.Text = s;
         }
 
-        private void TimerStaeMachine_Tick(object sender, EventArgs e)
+        private void TimerDownLoadStateMachine_Tick(object sender, EventArgs e)
         {
             Transport_protocol.DownLoadStateMachine();
         }

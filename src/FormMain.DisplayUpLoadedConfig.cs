@@ -17,7 +17,7 @@ namespace WindowsApp1
             for (int i = 0; i <= 0x147; i++) // 0x147 = 327 (all config entries)
             {
                 string stringValue = "";
-                int byteValue;
+                int byteIndex;
 
                 switch (i)
                 {
@@ -35,7 +35,7 @@ namespace WindowsApp1
                         {
                             // Address 0x01 or 1
                             this.TextBoxEE[1].Text = Conversions.ToString(Global_variables.EEconfig[1]);
-                            if ((double)Global_variables.EEconfig[1] >= this.ComboBoxCANbaudRate.Items.Count)
+                            if (Global_variables.EEconfig[1] >= this.ComboBoxCANbaudRate.Items.Count)
                             {
                                 this.ComboBoxCANbaudRate.SelectedIndex = 1;
                             }
@@ -115,15 +115,15 @@ namespace WindowsApp1
                     case 15:
                         {
                             stringValue = "";
-                            byteValue = 0;
+                            byteIndex = 0;
                             do
                             {
                                 // Addresses 0x15 - 0x1E or 21 - 30
-                                stringValue = stringValue + Conversions.ToString(Strings.Chr(Conversions.ToInteger(Global_variables.EEconfig[21 + byteValue])));
-                                byteValue = byteValue + 1;
+                                stringValue = stringValue + Conversions.ToString(Strings.Chr(Conversions.ToInteger(Global_variables.EEconfig[21 + byteIndex])));
+                                byteIndex = byteIndex + 1;
                             }
-                            while (byteValue <= 9);
-                            this.TextBoxEE[15].Text = Conversions.ToString(Functions.RemoveLeadingSpaces(stringValue));
+                            while (byteIndex <= 9);
+                            this.TextBoxEE[15].Text = Functions.RemoveLeadingSpaces(stringValue);
                             break;
                         }
 
@@ -131,15 +131,15 @@ namespace WindowsApp1
                     case 16:
                         {
                             stringValue = "";
-                            byteValue = 0;
+                            byteIndex = 0;
                             do
                             {
                                 // Addresses 0x1F - 0x3E or 31 - 62
-                                stringValue = stringValue + Conversions.ToString(Strings.Chr(Conversions.ToInteger(Global_variables.EEconfig[31 + byteValue])));
-                                byteValue = byteValue + 1;
+                                stringValue = stringValue + Conversions.ToString(Strings.Chr(Conversions.ToInteger(Global_variables.EEconfig[31 + byteIndex])));
+                                byteIndex = byteIndex + 1;
                             }
-                            while (byteValue <= 31); // 31 - 0 + 1 = 32
-                            this.TextBoxEE[16].Text = Conversions.ToString(Functions.RemoveLeadingSpaces(stringValue));
+                            while (byteIndex <= 31); // 31 - 0 + 1 = 32
+                            this.TextBoxEE[16].Text = Functions.RemoveLeadingSpaces(stringValue);
                             break;
                         }
 
@@ -148,7 +148,7 @@ namespace WindowsApp1
                         {
                             // Address 0x3F or 63
                             this.TextBoxEE[17].Text = Conversions.ToString(Global_variables.EEconfig[63]);
-                            if ((double)Global_variables.EEconfig[63] >= this.ComboBoxExEngRunSource.Items.Count)
+                            if (Global_variables.EEconfig[63] >= this.ComboBoxExEngRunSource.Items.Count)
                             {
                                 this.ComboBoxExEngRunSource.SelectedIndex = 0;
                             }
@@ -184,15 +184,15 @@ namespace WindowsApp1
                     case 22:
                         {
                             stringValue = "";
-                            byteValue = 0;
+                            byteIndex = 0;
                             do
                             {
                                 // Addresses 0x47 - 0x48 or 71 - 72
-                                stringValue = stringValue + Conversions.ToString(Strings.Chr(Conversions.ToInteger(Global_variables.EEconfig[71 + byteValue])));
-                                byteValue = byteValue + 1;
+                                stringValue = stringValue + Conversions.ToString(Strings.Chr(Conversions.ToInteger(Global_variables.EEconfig[71 + byteIndex])));
+                                byteIndex = byteIndex + 1;
                             }
-                            while (byteValue <= 1);
-                            this.TextBoxEE[22].Text = Conversions.ToString(Functions.RemoveLeadingSpaces(stringValue));
+                            while (byteIndex <= 1);
+                            this.TextBoxEE[22].Text = Functions.RemoveLeadingSpaces(stringValue);
                             break;
                         }
 
@@ -201,7 +201,7 @@ namespace WindowsApp1
                         {
                             // Address 0x50 or 80
                             this.TextBoxEE[32].Text = Conversions.ToString(Global_variables.EEconfig[80]);
-                            if ((double)Global_variables.EEconfig[80] >= this.ComboBoxChConfig1.Items.Count)
+                            if (Global_variables.EEconfig[80] >= this.ComboBoxChConfig1.Items.Count)
                             {
                                 this.ComboBoxChConfig1.SelectedIndex = 0;
                             }
@@ -367,20 +367,20 @@ namespace WindowsApp1
                         }
 
                     // Config 51 - 62 (8x GUI Channel 1 label colour vector floats)
-                    case var @case when 51 <= @case && @case <= 62:
+                    case >= 51 and <= 62:
                         {
                             // Addresses 0x73 - 0xA2
                             int start = 115 + (i - 51) * 4;
-                            this.TextBoxEE[i].Text = Conversions.ToString(this.Ieee754DecToString(Global_variables.EEconfig[start], Global_variables.EEconfig[start + 1], Global_variables.EEconfig[start + 2], Global_variables.EEconfig[start + 3]));
+                            this.TextBoxEE[i].Text = this.Ieee754DecToString(Global_variables.EEconfig[start], Global_variables.EEconfig[start + 1], Global_variables.EEconfig[start + 2], Global_variables.EEconfig[start + 3]);
                             break;
                         }
 
                     // Config 63 - 74 (8x GUI Channel 1 data vector floats)
-                    case var case1 when 63 <= case1 && case1 <= 74:
+                    case >= 63 and <= 74:
                         {
                             // Addresses 0xA3 - 0xD2
                             int start = 163 + (i - 63) * 4;
-                            this.TextBoxEE[i].Text = Conversions.ToString(this.Ieee754DecToString(Global_variables.EEconfig[start], Global_variables.EEconfig[start + 1], Global_variables.EEconfig[start + 2], Global_variables.EEconfig[start + 3]));
+                            this.TextBoxEE[i].Text = this.Ieee754DecToString(Global_variables.EEconfig[start], Global_variables.EEconfig[start + 1], Global_variables.EEconfig[start + 2], Global_variables.EEconfig[start + 3]);
                             break;
                         }
 
@@ -397,7 +397,7 @@ namespace WindowsApp1
                         {
                             // Address 0xDF or 223
                             this.TextBoxEE[90].Text = Conversions.ToString(Global_variables.EEconfig[223]);
-                            if ((double)Global_variables.EEconfig[223] >= this.ComboBoxChConfig2.Items.Count)
+                            if (Global_variables.EEconfig[223] >= this.ComboBoxChConfig2.Items.Count)
                             {
                                 this.ComboBoxChConfig2.SelectedIndex = 0;
                             }
@@ -554,20 +554,20 @@ namespace WindowsApp1
                         }
 
                     // Config 109 - 120 (8x GUI Channel 2 label colour vector floats)
-                    case var case2 when 109 <= case2 && case2 <= 120:
+                    case >= 109 and <= 120:
                         {
                             // Addresses 0x102 - 0x131
                             int start = 258 + (i - 109) * 4;
-                            this.TextBoxEE[i].Text = Conversions.ToString(this.Ieee754DecToString(Global_variables.EEconfig[start], Global_variables.EEconfig[start + 1], Global_variables.EEconfig[start + 2], Global_variables.EEconfig[start + 3]));
+                            this.TextBoxEE[i].Text = this.Ieee754DecToString(Global_variables.EEconfig[start], Global_variables.EEconfig[start + 1], Global_variables.EEconfig[start + 2], Global_variables.EEconfig[start + 3]);
                             break;
                         }
 
                     // Config 121 - 132 (8x GUI Channel 2 data vector floats)
-                    case var case3 when 121 <= case3 && case3 <= 132:
+                    case >= 121 and <= 132:
                         {
                             // Addresses 0x132 - 0x161
                             int start = 306 + (i - 121) * 4;
-                            this.TextBoxEE[i].Text = Conversions.ToString(this.Ieee754DecToString(Global_variables.EEconfig[start], Global_variables.EEconfig[start + 1], Global_variables.EEconfig[start + 2], Global_variables.EEconfig[start + 3]));
+                            this.TextBoxEE[i].Text = this.Ieee754DecToString(Global_variables.EEconfig[start], Global_variables.EEconfig[start + 1], Global_variables.EEconfig[start + 2], Global_variables.EEconfig[start + 3]);
                             break;
                         }
 
@@ -584,7 +584,7 @@ namespace WindowsApp1
                         {
                             // Address 0x16E or 366
                             this.TextBoxEE[148].Text = Conversions.ToString(Global_variables.EEconfig[366]);
-                            if ((double)Global_variables.EEconfig[366] >= this.ComboBoxChConfig3.Items.Count)
+                            if (Global_variables.EEconfig[366] >= this.ComboBoxChConfig3.Items.Count)
                             {
                                 this.ComboBoxChConfig3.SelectedIndex = 0;
                             }
@@ -741,20 +741,20 @@ namespace WindowsApp1
                         }
 
                     // Config 167 - 178 (8x GUI Channel 3 label colour vector floats)
-                    case var case4 when 167 <= case4 && case4 <= 178:
+                    case >= 167 and <= 178:
                         {
                             // Addresses 0x191 - 0x1C0
                             int start = 401 + (i - 167) * 4;
-                            this.TextBoxEE[i].Text = Conversions.ToString(this.Ieee754DecToString(Global_variables.EEconfig[start], Global_variables.EEconfig[start + 1], Global_variables.EEconfig[start + 2], Global_variables.EEconfig[start + 3]));
+                            this.TextBoxEE[i].Text = this.Ieee754DecToString(Global_variables.EEconfig[start], Global_variables.EEconfig[start + 1], Global_variables.EEconfig[start + 2], Global_variables.EEconfig[start + 3]);
                             break;
                         }
 
                     // Config 179 - 190 (8x GUI Channel 3 data vector floats)
-                    case var case5 when 179 <= case5 && case5 <= 190:
+                    case >= 179 and <= 190:
                         {
                             // Addresses 0x1C1 - 0x1F0
                             int start = 449 + (i - 179) * 4;
-                            this.TextBoxEE[i].Text = Conversions.ToString(this.Ieee754DecToString(Global_variables.EEconfig[start], Global_variables.EEconfig[start + 1], Global_variables.EEconfig[start + 2], Global_variables.EEconfig[start + 3]));
+                            this.TextBoxEE[i].Text = this.Ieee754DecToString(Global_variables.EEconfig[start], Global_variables.EEconfig[start + 1], Global_variables.EEconfig[start + 2], Global_variables.EEconfig[start + 3]);
                             break;
                         }
 
@@ -771,7 +771,7 @@ namespace WindowsApp1
                         {
                             // Address 0x1FD or 509
                             this.TextBoxEE[206].Text = Conversions.ToString(Global_variables.EEconfig[509]);
-                            if ((double)Global_variables.EEconfig[509] >= this.ComboBoxChConfig4.Items.Count)
+                            if (Global_variables.EEconfig[509] >= this.ComboBoxChConfig4.Items.Count)
                             {
                                 this.ComboBoxChConfig4.SelectedIndex = 0;
                             }
@@ -928,20 +928,20 @@ namespace WindowsApp1
                         }
 
                     // Config 225 - 236 (8x GUI Channel 4 label colour vector floats)
-                    case var case6 when 225 <= case6 && case6 <= 236:
+                    case >= 225 and <= 236:
                         {
                             // Addresses 0x220 - 0x24F
                             int start = 544 + (i - 225) * 4;
-                            this.TextBoxEE[i].Text = Conversions.ToString(this.Ieee754DecToString(Global_variables.EEconfig[start], Global_variables.EEconfig[start + 1], Global_variables.EEconfig[start + 2], Global_variables.EEconfig[start + 3]));
+                            this.TextBoxEE[i].Text = this.Ieee754DecToString(Global_variables.EEconfig[start], Global_variables.EEconfig[start + 1], Global_variables.EEconfig[start + 2], Global_variables.EEconfig[start + 3]);
                             break;
                         }
 
                     // Config 237 - 248 (8x GUI Channel 4 data vector floats)
-                    case var case7 when 237 <= case7 && case7 <= 248:
+                    case >= 237 and <= 248:
                         {
                             // Addresses 0x250 - 0x27F
                             int start = 592 + (i - 237) * 4;
-                            this.TextBoxEE[i].Text = Conversions.ToString(this.Ieee754DecToString(Global_variables.EEconfig[start], Global_variables.EEconfig[start + 1], Global_variables.EEconfig[start + 2], Global_variables.EEconfig[start + 3]));
+                            this.TextBoxEE[i].Text = this.Ieee754DecToString(Global_variables.EEconfig[start], Global_variables.EEconfig[start + 1], Global_variables.EEconfig[start + 2], Global_variables.EEconfig[start + 3]);
                             break;
                         }
 
@@ -958,7 +958,7 @@ namespace WindowsApp1
                         {
                             // Address 0x28C or 652
                             this.TextBoxEE[264].Text = Conversions.ToString(Global_variables.EEconfig[652]);
-                            if ((double)Global_variables.EEconfig[652] > 0)
+                            if (Global_variables.EEconfig[652] > 0)
                             {
                                 this.ComboBoxFreqConfig.SelectedIndex = 1;
                             }
@@ -1126,7 +1126,7 @@ namespace WindowsApp1
                         {
                             // Address 0x2B4 or 692
                             this.TextBoxEE[285].Text = Conversions.ToString(Global_variables.EEconfig[692]);
-                            if ((double)Global_variables.EEconfig[692] > this.ComboBoxOutputConfig1.Items.Count - 1)
+                            if (Global_variables.EEconfig[692] > this.ComboBoxOutputConfig1.Items.Count - 1)
                             {
                                 this.ComboBoxOutputConfig1.SelectedIndex = this.ComboBoxOutputConfig1.Items.Count - 1;
                             }
@@ -1231,7 +1231,7 @@ namespace WindowsApp1
                         {
                             // Address 0x2D4 or 724
                             this.TextBoxEE[297].Text = Conversions.ToString(Global_variables.EEconfig[724]);
-                            if ((double)Global_variables.EEconfig[724] > this.ComboBoxOutputConfig2.Items.Count - 1)
+                            if (Global_variables.EEconfig[724] > this.ComboBoxOutputConfig2.Items.Count - 1)
                             {
                                 this.ComboBoxOutputConfig2.SelectedIndex = this.ComboBoxOutputConfig2.Items.Count - 1;
                             }

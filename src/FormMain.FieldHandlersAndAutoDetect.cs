@@ -9,19 +9,19 @@ namespace WindowsApp1
 {
     public partial class FormMain : Form
     {
-        public string Ieee754DecToString(byte Dec0, byte dec1, byte dec2, byte dec3)
+        public string Ieee754DecToString(byte dec0, byte dec1, byte dec2, byte dec3)
         {
-            string Ieee754DecToStringRet;
-            if (dec3 == 0xffu & dec2 == 0xffu & dec1 == 0xffu & Dec0 == 0xffu)
+            string result;
+            if (dec3 == 0xffu & dec2 == 0xffu & dec1 == 0xffu & dec0 == 0xffu)
             {
-                Ieee754DecToStringRet = "0";
+                result = "0";
             }
             else
             {
-                Ieee754DecToStringRet = BitConverter.ToSingle(BitConverter.GetBytes(Conversions.ToLong(unchecked((long)dec3) * 0x1000000L + dec2 * 0x10000L + dec1 * 0x100L + unchecked((long)Dec0))), 0).ToString();
+                result = BitConverter.ToSingle(BitConverter.GetBytes(dec3 * 0x1000000L + dec2 * 0x10000L + dec1 * 0x100L + dec0), 0).ToString();
             }
 
-            return Ieee754DecToStringRet;
+            return result;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
@@ -35,15 +35,15 @@ namespace WindowsApp1
             int address;
             var data = default(byte);
             {
-                using var withBlock = System.IO.File.OpenText(FileName);
-                while ((withBlock.ReadLine() ?? "") is var line && Strings.Mid(line, 1, 1) == "(")
+                using var reader = System.IO.File.OpenText(FileName);
+                while ((reader.ReadLine() ?? "") is var line && Strings.Mid(line, 1, 1) == "(")
                 {
                     address = (int)Math.Round(Conversion.Val(Strings.Mid(line, 2, 3)));
                     data = Conversions.ToByte(Math.Round(Conversion.Val(Strings.Mid(line, 7, 3))));
                     Global_variables.EEconfig[address] = data;
                 }
 
-                withBlock.Close();
+                reader.Close();
             }
 
             DisplayUpLoadedConfig();
@@ -114,7 +114,7 @@ namespace WindowsApp1
                 entries = 12;
             }
 
-            for (int count = 0, loopTo = 11; count <= loopTo; count++)
+            for (int count = 0; count <= 11; count++)
             {
                 if (entries > count)
                 {
@@ -144,7 +144,7 @@ namespace WindowsApp1
                 entries = 12;
             }
 
-            for (int count = 0, loopTo = 11; count <= loopTo; count++)
+            for (int count = 0; count <= 11; count++)
             {
                 if (entries > count)
                 {
@@ -174,7 +174,7 @@ namespace WindowsApp1
                 entries = 12;
             }
 
-            for (int count = 0, loopTo = 11; count <= loopTo; count++)
+            for (int count = 0; count <= 11; count++)
             {
                 if (entries > count)
                 {
@@ -204,7 +204,7 @@ namespace WindowsApp1
                 entries = 12;
             }
 
-            for (int count = 0, loopTo = 11; count <= loopTo; count++)
+            for (int count = 0; count <= 11; count++)
             {
                 if (entries > count)
                 {
@@ -458,7 +458,7 @@ namespace WindowsApp1
             TextBox7001.Text = Conversions.ToString(TextConvert);
         }
 
-        private void ComboBoxCloseOpen2_SelectedIndexChanged(object sender, EventArgs e)
+        private void ComboBoxOutputCloseOpen2_SelectedIndexChanged(object sender, EventArgs e)
         {
             int TextConvert = (int)Math.Round(Conversion.Val(TextBox7001.Text));
             TextConvert = TextConvert & 127;
@@ -702,7 +702,7 @@ namespace WindowsApp1
                             {
                                 if (Global_variables.SenderCANdetectPartNumber[count] != 0L)
                                 {
-                                    DisplayString = Strings.Format(count, "000") + " (0x" + Functions.DecToHex2((byte)count) + ")";
+                                    DisplayString = Strings.Format(count, "000") + " (0x" + Functions.DecToHex2(count) + ")";
                                     ComboBoxDetectedUnitsSA.Items.Add(DisplayString);
                                 }
                             }

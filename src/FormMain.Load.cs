@@ -99,10 +99,9 @@ namespace WindowsApp1
 				TextBox8005, TextBox8006, TextBox8007, TextBox8008, TextBox8009, TextBox8010, TextBox8011, TextBox8012,
 				TextBox8013, TextBox8014, TextBox8015, TextBox8016, TextBox9000, TextBox9001
 			};
-			TextBox[] array = TextBoxEE;
-			for (int i = 0; i < array.Length; i++)
+			for (int i = 0; i < TextBoxEE.Length; i++)
 			{
-				array[i].TextChanged += new EventHandler(TextboxEE_textChanged);
+				TextBoxEE[i].TextChanged += new EventHandler(TextboxEE_textChanged);
 			}
 			ComboBoxAverageCH1.Items.Add("No averaging");
 			ComboBoxAverageCH1.Items.Add("Median only");
@@ -218,8 +217,7 @@ namespace WindowsApp1
 				ComboBox1, ComboBox2, ComboBox3, ComboBox4, ComboBox5, ComboBox6, ComboBox7, ComboBox8, ComboBox9, ComboBox10,
 				ComboBox11, ComboBox12
 			};
-			ComboBox[] array2 = ComboBoxFMI;
-			foreach (ComboBox comboBox in array2)
+			foreach (ComboBox comboBox in ComboBoxFMI)
 			{
 				int num6 = 0;
 				do

@@ -939,7 +939,7 @@ namespace WindowsApp1
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler handler = ComboBoxCloseOpen2_SelectedIndexChanged;
+                EventHandler handler = ComboBoxOutputCloseOpen2_SelectedIndexChanged;
                 if (_ComboBoxOutputCloseOpen2 != null)
                 {
                     _ComboBoxOutputCloseOpen2.SelectedIndexChanged -= handler;

@@ -76,7 +76,7 @@ namespace WindowsApp1
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler eventHandler = TimerStaeMachine_Tick;
+                EventHandler eventHandler = TimerDownLoadStateMachine_Tick;
                 if (_TimerDownLoadStateMachine != null)
                 {
                     _TimerDownLoadStateMachine.Tick -= eventHandler;

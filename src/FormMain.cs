@@ -80,7 +80,7 @@ namespace WindowsApp1
             else if (num == 19)
             {
                 Global_variables.EEconfig[68] = (byte)((long)Math.Round(Conversion.Val(this.TextBoxEE[19].Text)) & 0xFF);
-                this.ComboBoxAlarmHoldOff.SelectedIndex = Math.Min(Math.Max((int)Math.Round(Conversion.Val(Conversion.Val(this.TextBoxEE[19].Text))), 0), 250);
+                this.ComboBoxAlarmHoldOff.SelectedIndex = Math.Min(Math.Max((int)Math.Round(Conversion.Val(this.TextBoxEE[19].Text)), 0), 250);
             }
             else if (num == 20)
             {
