@@ -101,7 +101,7 @@ namespace WindowsApp1
     // Configuration validation
     private void TimerConfigValidate_Tick( object sender, EventArgs e )
     {
-      // Make sure Engine RunSound source does not contain any select index values that have been
+      // Make sure Engine run source does not contain any select index values that have been
       // disabled by other user configuration choices
       int index = ComboBoxExEngRunSource.SelectedIndex;
       ComboBoxExEngRunSource.DisabledItems.Clear();
@@ -112,20 +112,20 @@ namespace WindowsApp1
 
       switch ( ComboBoxChConfig1.SelectedIndex )
       {
-        case var @case when @case == 0:
+        case 0:
           {
             ComboBoxExEngRunSource.DisabledItems.Add( "Analog CH 1 value" );
             ComboBoxExEngRunSource.DisabledItems.Add( "Analog CH 1 as digital (active)" );
             break;
           }
 
-        case var case1 when 1 <= case1 && case1 <= 4:
+        case >= 1 and <= 4:
           {
             ComboBoxExEngRunSource.DisabledItems.Add( "Analog CH 1 as digital (active)" );
             break;
           }
 
-        case var case2 when 5 <= case2 && case2 <= 8:
+        case >= 5 and <= 8:
           {
             ComboBoxExEngRunSource.DisabledItems.Add( "Analog CH 1 value" );
             break;
@@ -134,20 +134,20 @@ namespace WindowsApp1
 
       switch ( ComboBoxChConfig2.SelectedIndex )
       {
-        case var case3 when case3 == 0:
+        case 0:
           {
             ComboBoxExEngRunSource.DisabledItems.Add( "Analog CH 2 value" );
             ComboBoxExEngRunSource.DisabledItems.Add( "Analog CH 2 as digital (active)" );
             break;
           }
 
-        case var case4 when 1 <= case4 && case4 <= 4:
+        case >= 1 and <= 4:
           {
             ComboBoxExEngRunSource.DisabledItems.Add( "Analog CH 2 as digital (active)" );
             break;
           }
 
-        case var case5 when 5 <= case5 && case5 <= 8:
+        case >= 5 and <= 8:
           {
             ComboBoxExEngRunSource.DisabledItems.Add( "Analog CH 2 value" );
             break;
@@ -156,20 +156,20 @@ namespace WindowsApp1
 
       switch ( ComboBoxChConfig3.SelectedIndex )
       {
-        case var case6 when case6 == 0:
+        case 0:
           {
             ComboBoxExEngRunSource.DisabledItems.Add( "Analog CH 3 value" );
             ComboBoxExEngRunSource.DisabledItems.Add( "Analog CH 3 as digital (active)" );
             break;
           }
 
-        case var case7 when 1 <= case7 && case7 <= 4:
+        case >= 1 and <= 4:
           {
             ComboBoxExEngRunSource.DisabledItems.Add( "Analog CH 3 as digital (active)" );
             break;
           }
 
-        case var case8 when 5 <= case8 && case8 <= 8:
+        case >= 5 and <= 8:
           {
             ComboBoxExEngRunSource.DisabledItems.Add( "Analog CH 3 value" );
             break;
@@ -178,20 +178,20 @@ namespace WindowsApp1
 
       switch ( ComboBoxChConfig4.SelectedIndex )
       {
-        case var case9 when case9 == 0:
+        case 0:
           {
             ComboBoxExEngRunSource.DisabledItems.Add( "Analog CH 4 value" );
             ComboBoxExEngRunSource.DisabledItems.Add( "Analog CH 4 as digital (active)" );
             break;
           }
 
-        case var case10 when 1 <= case10 && case10 <= 4:
+        case >= 1 and <= 4:
           {
             ComboBoxExEngRunSource.DisabledItems.Add( "Analog CH 4 as digital (active)" );
             break;
           }
 
-        case var case11 when 5 <= case11 && case11 <= 8:
+        case >= 5 and <= 8:
           {
             ComboBoxExEngRunSource.DisabledItems.Add( "Analog CH 4 value" );
             break;
@@ -210,20 +210,20 @@ namespace WindowsApp1
 
       switch ( ComboBoxChConfig1.SelectedIndex )
       {
-        case var case12 when case12 == 0:
+        case 0:
           {
             ComboBoxExMachineHoursConfig.DisabledItems.Add( "Analog 1" );
             ComboBoxExMachineHoursConfig.DisabledItems.Add( "Analog 1 as digital" );
             break;
           }
 
-        case var case13 when 1 <= case13 && case13 <= 4:
+        case >= 1 and <= 4:
           {
             ComboBoxExMachineHoursConfig.DisabledItems.Add( "Analog 1 as digital" );
             break;
           }
 
-        case var case14 when 5 <= case14 && case14 <= 8:
+        case >= 5 and <= 8:
           {
             ComboBoxExMachineHoursConfig.DisabledItems.Add( "Analog 1" );
             break;
@@ -232,20 +232,20 @@ namespace WindowsApp1
 
       switch ( ComboBoxChConfig2.SelectedIndex )
       {
-        case var case15 when case15 == 0:
+        case 0:
           {
             ComboBoxExMachineHoursConfig.DisabledItems.Add( "Analog 2" );
             ComboBoxExMachineHoursConfig.DisabledItems.Add( "Analog 2 as digital" );
             break;
           }
 
-        case var case16 when 1 <= case16 && case16 <= 4:
+        case >= 1 and <= 4:
           {
             ComboBoxExMachineHoursConfig.DisabledItems.Add( "Analog 2 as digital" );
             break;
           }
 
-        case var case17 when 5 <= case17 && case17 <= 8:
+        case >= 5 and <= 8:
           {
             ComboBoxExMachineHoursConfig.DisabledItems.Add( "Analog 2" );
             break;
@@ -254,20 +254,20 @@ namespace WindowsApp1
 
       switch ( ComboBoxChConfig3.SelectedIndex )
       {
-        case var case18 when case18 == 0:
+        case 0:
           {
             ComboBoxExMachineHoursConfig.DisabledItems.Add( "Analog 3" );
             ComboBoxExMachineHoursConfig.DisabledItems.Add( "Analog 3 as digital" );
             break;
           }
 
-        case var case19 when 1 <= case19 && case19 <= 4:
+        case >= 1 and <= 4:
           {
             ComboBoxExMachineHoursConfig.DisabledItems.Add( "Analog 3 as digital" );
             break;
           }
 
-        case var case20 when 5 <= case20 && case20 <= 8:
+        case >= 5 and <= 8:
           {
             ComboBoxExMachineHoursConfig.DisabledItems.Add( "Analog 3" );
             break;
@@ -276,20 +276,20 @@ namespace WindowsApp1
 
       switch ( ComboBoxChConfig4.SelectedIndex )
       {
-        case var case21 when case21 == 0:
+        case 0:
           {
             ComboBoxExMachineHoursConfig.DisabledItems.Add( "Analog 4" );
             ComboBoxExMachineHoursConfig.DisabledItems.Add( "Analog 4 as digital" );
             break;
           }
 
-        case var case22 when 1 <= case22 && case22 <= 4:
+        case >= 1 and <= 4:
           {
             ComboBoxExMachineHoursConfig.DisabledItems.Add( "Analog 4 as digital" );
             break;
           }
 
-        case var case23 when 5 <= case23 && case23 <= 8:
+        case >= 5 and <= 8:
           {
             ComboBoxExMachineHoursConfig.DisabledItems.Add( "Analog 4" );
             break;
@@ -299,7 +299,7 @@ namespace WindowsApp1
       ComboBoxExEngRunSource_change();
       ComboBoxExMachineHoursConfig_change();
     }
-    private void ComboBoxEx1_SelectedIndexChanged( object sender, EventArgs e )
+    private void ComboBoxExMachineHoursConfig_SelectedIndexChanged( object sender, EventArgs e )
     {
       ComboBoxExMachineHoursConfig_change();
     }
@@ -417,9 +417,7 @@ namespace WindowsApp1
 
 
         // Enable only the points that are required by the user
-        int i = 0;
-        var loopTo = 11;
-        for ( i = 0; i <= loopTo; i++ )
+        for ( int i = 0; i <= 11; i++ )
         {
           if ( NumberOfPoints > i )
           {
@@ -495,9 +493,7 @@ namespace WindowsApp1
         }
 
         // Enable only the points that are required by the user
-        int i = 0;
-        var loopTo = 11;
-        for ( i = 0; i <= loopTo; i++ )
+        for ( int i = 0; i <= 11; i++ )
         {
           if ( NumberOfPoints > i )
           {
@@ -573,9 +569,7 @@ namespace WindowsApp1
         }
 
         // Enable only the points that are required by the user
-        int i = 0;
-        var loopTo = 11;
-        for ( i = 0; i <= loopTo; i++ )
+        for ( int i = 0; i <= 11; i++ )
         {
           if ( NumberOfPoints > i )
           {
@@ -651,9 +645,7 @@ namespace WindowsApp1
         }
 
         // Enable only the points that are required by the user
-        int i = 0;
-        var loopTo = 11;
-        for ( i = 0; i <= loopTo; i++ )
+        for ( int i = 0; i <= 11; i++ )
         {
           if ( NumberOfPoints > i )
           {

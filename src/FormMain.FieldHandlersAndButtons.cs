@@ -215,7 +215,7 @@ namespace WindowsApp1
         {
             var num = (int)Math.Round(Conversion.Val(TextBox7001.Text));
             ComboBoxOutputCANtimeout2.SelectedIndex = num & 127;
-            ComboBoxOutputCloseOpen2.SelectedIndex = checked((int)Math.Round((double)((num & 128) / 128)));
+            ComboBoxOutputCloseOpen2.SelectedIndex = (num & 128) / 128;
         }
 
         private void TextBox91_TextChanged(object sender, EventArgs e)
@@ -355,7 +355,7 @@ namespace WindowsApp1
 
         private void TextBox1_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (Strings.Asc(e.KeyChar) == 8 || Operators.CompareString(Conversions.ToString(e.KeyChar), "0", false) >= 0 && Operators.CompareString(Conversions.ToString(e.KeyChar), "9", false) <= 0 || e.KeyChar == 8)
+            if (Strings.Asc(e.KeyChar) == 8 || Operators.CompareString(Conversions.ToString(e.KeyChar), "0", false) >= 0 && Operators.CompareString(Conversions.ToString(e.KeyChar), "9", false) <= 0)
                 return;
             e.Handled = true;
         }
@@ -417,8 +417,8 @@ namespace WindowsApp1
 
         private void ComboBoxDetectedUnitsSA_SelectedIndexChanged(object sender, EventArgs e)
         {
-            var index = checked((int)Math.Round(Conversion.Val(Strings.Mid(Conversions.ToString(ComboBoxDetectedUnitsSA.SelectedItem), 1, 3))));
-            ToolTips.SetToolTip(ComboBoxDetectedUnitsSA, "Source address: " + Strings.Format(index, "000") + "\r\nPart number: " + Strings.Format(Global_variables.SenderCANdetectPartNumber[index], "00000000") + "\r\nFirmware version: V" + Global_variables.SenderCANdetectVersion[index]);
+            var sourceAddress = checked((int)Math.Round(Conversion.Val(Strings.Mid(Conversions.ToString(ComboBoxDetectedUnitsSA.SelectedItem), 1, 3))));
+            ToolTips.SetToolTip(ComboBoxDetectedUnitsSA, "Source address: " + Strings.Format(sourceAddress, "000") + "\r\nPart number: " + Strings.Format(Global_variables.SenderCANdetectPartNumber[sourceAddress], "00000000") + "\r\nFirmware version: V" + Global_variables.SenderCANdetectVersion[sourceAddress]);
         }
 
         private void TextBox1094_TextChanged(object sender, EventArgs e)

@@ -111,13 +111,13 @@ namespace WindowsApp1
 
                     // do some mathematics to create a checksum
                     int CkSum = 0;
-                    int domainUpDownEnd = Global_variables.RXpacketLength - 2;
-                    int domainUpDownStart = 1;
-                    while (domainUpDownStart <= domainUpDownEnd)
+                    int lastDataByteIndex = Global_variables.RXpacketLength - 2;
+                    int byteIndex = 1;
+                    while (byteIndex <= lastDataByteIndex)
                     {
-                        CkSum = CkSum + Global_variables.RXpacket[domainUpDownStart];
+                        CkSum = CkSum + Global_variables.RXpacket[byteIndex];
 
-                        domainUpDownStart = domainUpDownStart + 1;
+                        byteIndex = byteIndex + 1;
                     }
 
                     CkSum = CkSum & 0xFF;  // 1 byte checksum only want low byte

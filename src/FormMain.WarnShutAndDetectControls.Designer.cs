@@ -1860,7 +1860,7 @@ namespace WindowsApp1
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler eventHandler = ComboBoxEx1_SelectedIndexChanged;
+                EventHandler eventHandler = ComboBoxExMachineHoursConfig_SelectedIndexChanged;
                 if (_ComboBoxExMachineHoursConfig != null)
                 {
                     _ComboBoxExMachineHoursConfig.SelectedIndexChanged -= eventHandler;
