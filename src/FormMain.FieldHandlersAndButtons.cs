@@ -13,58 +13,58 @@ namespace WindowsApp1
     {
         private void ComboBoxWarnShut1configCH1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            var num = checked((byte)((long)Math.Round(Conversion.Val(TextBox44.Text)) & 248L));
-            num = checked((byte)(num + ComboBoxWarnShut1configCH1.SelectedIndex));
-            TextBox44.Text = num.ToString();
+            var configByte = checked((byte)((long)Math.Round(Conversion.Val(TextBox44.Text)) & 248L));
+            configByte = checked((byte)(configByte + ComboBoxWarnShut1configCH1.SelectedIndex));
+            TextBox44.Text = configByte.ToString();
         }
 
         private void ComboBoxWarnShut2configCH1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            var num = checked((byte)((long)Math.Round(Conversion.Val(TextBox48.Text)) & 248L));
-            num = checked((byte)(num + ComboBoxWarnShut2configCH1.SelectedIndex));
-            TextBox48.Text = num.ToString();
+            var configByte = checked((byte)((long)Math.Round(Conversion.Val(TextBox48.Text)) & 248L));
+            configByte = checked((byte)(configByte + ComboBoxWarnShut2configCH1.SelectedIndex));
+            TextBox48.Text = configByte.ToString();
         }
 
         private void ComboBoxWarnShut1configCH2_SelectedIndexChanged(object sender, EventArgs e)
         {
-            var num = checked((byte)((long)Math.Round(Conversion.Val(TextBox1102.Text)) & 248L));
-            num = checked((byte)(num + ComboBoxWarnShut1configCH2.SelectedIndex));
-            TextBox1102.Text = num.ToString();
+            var configByte = checked((byte)((long)Math.Round(Conversion.Val(TextBox1102.Text)) & 248L));
+            configByte = checked((byte)(configByte + ComboBoxWarnShut1configCH2.SelectedIndex));
+            TextBox1102.Text = configByte.ToString();
         }
 
         private void ComboBoxWarnShut2configCH2_SelectedIndexChanged(object sender, EventArgs e)
         {
-            var num = checked((byte)((long)Math.Round(Conversion.Val(TextBox1106.Text)) & 248L));
-            num = checked((byte)(num + ComboBoxWarnShut2configCH2.SelectedIndex));
-            TextBox1106.Text = num.ToString();
+            var configByte = checked((byte)((long)Math.Round(Conversion.Val(TextBox1106.Text)) & 248L));
+            configByte = checked((byte)(configByte + ComboBoxWarnShut2configCH2.SelectedIndex));
+            TextBox1106.Text = configByte.ToString();
         }
 
         private void ComboBoxWarnShut1configCH3_SelectedIndexChanged(object sender, EventArgs e)
         {
-            var num = checked((byte)((long)Math.Round(Conversion.Val(TextBox3011.Text)) & 248L));
-            num = checked((byte)(num + ComboBoxWarnShut1configCH3.SelectedIndex));
-            TextBox3011.Text = num.ToString();
+            var configByte = checked((byte)((long)Math.Round(Conversion.Val(TextBox3011.Text)) & 248L));
+            configByte = checked((byte)(configByte + ComboBoxWarnShut1configCH3.SelectedIndex));
+            TextBox3011.Text = configByte.ToString();
         }
 
         private void ComboBoxWarnShut2ConfigCH3_SelectedIndexChanged(object sender, EventArgs e)
         {
-            var num = checked((byte)((long)Math.Round(Conversion.Val(TextBox3015.Text)) & 248L));
-            num = checked((byte)(num + ComboBoxWarnShut2ConfigCH3.SelectedIndex));
-            TextBox3015.Text = num.ToString();
+            var configByte = checked((byte)((long)Math.Round(Conversion.Val(TextBox3015.Text)) & 248L));
+            configByte = checked((byte)(configByte + ComboBoxWarnShut2ConfigCH3.SelectedIndex));
+            TextBox3015.Text = configByte.ToString();
         }
 
         private void ComboBoxWarnShut1configCH4_SelectedIndexChanged(object sender, EventArgs e)
         {
-            var num = checked((byte)((long)Math.Round(Conversion.Val(TextBox4011.Text)) & 248L));
-            num = checked((byte)(num + ComboBoxWarnShut1configCH4.SelectedIndex));
-            TextBox4011.Text = num.ToString();
+            var configByte = checked((byte)((long)Math.Round(Conversion.Val(TextBox4011.Text)) & 248L));
+            configByte = checked((byte)(configByte + ComboBoxWarnShut1configCH4.SelectedIndex));
+            TextBox4011.Text = configByte.ToString();
         }
 
         private void ComboBoxWarnShut2configCH4_SelectedIndexChanged(object sender, EventArgs e)
         {
-            var num = checked((byte)((long)Math.Round(Conversion.Val(TextBox4015.Text)) & 248L));
-            num = checked((byte)(num + ComboBoxWarnShut2configCH4.SelectedIndex));
-            TextBox4015.Text = num.ToString();
+            var configByte = checked((byte)((long)Math.Round(Conversion.Val(TextBox4015.Text)) & 248L));
+            configByte = checked((byte)(configByte + ComboBoxWarnShut2configCH4.SelectedIndex));
+            TextBox4015.Text = configByte.ToString();
         }
 
         private void ComboBoxShortConfigCH1_SelectedIndexChanged(object sender, EventArgs e)
@@ -89,52 +89,52 @@ namespace WindowsApp1
 
         private void TextBox51_TextChanged(object sender, EventArgs e)
         {
-            var num = checked((int)Math.Round(Conversion.Val(TextBox51.Text)));
-            if (num < 0)
-                num = 0;
-            if (num > 3)
-                num = 3;
-            ComboBoxShortConfigCH1.SelectedIndex = num;
+            var index = checked((int)Math.Round(Conversion.Val(TextBox51.Text)));
+            if (index < 0)
+                index = 0;
+            if (index > 3)
+                index = 3;
+            ComboBoxShortConfigCH1.SelectedIndex = index;
         }
 
         private void TextBox1109_TextChanged(object sender, EventArgs e)
         {
-            var num = checked((int)Math.Round(Conversion.Val(TextBox1109.Text)));
-            if (num < 0)
-                num = 0;
-            if (num > 3)
-                num = 3;
-            ComboBoxShortConfigCH2.SelectedIndex = num;
+            var index = checked((int)Math.Round(Conversion.Val(TextBox1109.Text)));
+            if (index < 0)
+                index = 0;
+            if (index > 3)
+                index = 3;
+            ComboBoxShortConfigCH2.SelectedIndex = index;
         }
 
         private void TextBox3018_TextChanged(object sender, EventArgs e)
         {
-            var num = checked((int)Math.Round(Conversion.Val(TextBox3018.Text)));
-            if (num < 0)
-                num = 0;
-            if (num > 3)
-                num = 3;
-            ComboBoxShortConfigCH3.SelectedIndex = num;
+            var index = checked((int)Math.Round(Conversion.Val(TextBox3018.Text)));
+            if (index < 0)
+                index = 0;
+            if (index > 3)
+                index = 3;
+            ComboBoxShortConfigCH3.SelectedIndex = index;
         }
 
         private void TextBox4018_TextChanged(object sender, EventArgs e)
         {
-            var num = checked((int)Math.Round(Conversion.Val(TextBox4018.Text)));
-            if (num < 0)
-                num = 0;
-            if (num > 3)
-                num = 3;
-            ComboBoxShortConfigCH4.SelectedIndex = num;
+            var index = checked((int)Math.Round(Conversion.Val(TextBox4018.Text)));
+            if (index < 0)
+                index = 0;
+            if (index > 3)
+                index = 3;
+            ComboBoxShortConfigCH4.SelectedIndex = index;
         }
 
         private void TextBox5012_TextChanged(object sender, EventArgs e)
         {
-            var num = checked((int)((long)Math.Round(Conversion.Val(TextBox5012.Text)) & 7L));
-            if (num < 0)
-                num = 0;
-            if (num > 4)
-                num = 4;
-            ComboBoxWarnShut1Freq.SelectedIndex = num;
+            var index = checked((int)((long)Math.Round(Conversion.Val(TextBox5012.Text)) & 7L));
+            if (index < 0)
+                index = 0;
+            if (index > 4)
+                index = 4;
+            ComboBoxWarnShut1Freq.SelectedIndex = index;
             if ((checked((long)Math.Round(Conversion.Val(TextBox5012.Text))) & 16L) == 16L)
                 CheckBoxGlobalHoldOffFreqWarnShut1.Checked = true;
             else
@@ -143,12 +143,12 @@ namespace WindowsApp1
 
         private void TextBox5016_TextChanged(object sender, EventArgs e)
         {
-            var num = checked((int)((long)Math.Round(Conversion.Val(TextBox5016.Text)) & 7L));
-            if (num < 0)
-                num = 0;
-            if (num > 4)
-                num = 4;
-            ComboBoxWarnShut2Freq.SelectedIndex = num;
+            var index = checked((int)((long)Math.Round(Conversion.Val(TextBox5016.Text)) & 7L));
+            if (index < 0)
+                index = 0;
+            if (index > 4)
+                index = 4;
+            ComboBoxWarnShut2Freq.SelectedIndex = index;
             if ((checked((long)Math.Round(Conversion.Val(TextBox5016.Text))) & 16L) == 16L)
                 CheckBoxGlobalHoldOffFreqWarnShut2.Checked = true;
             else
@@ -157,26 +157,26 @@ namespace WindowsApp1
 
         private void ComboBoxWarnShut1Freq_SelectedIndexChanged(object sender, EventArgs e)
         {
-            var num = checked((byte)((long)Math.Round(Conversion.Val(TextBox5012.Text)) & 248L));
-            num = checked((byte)(num + ComboBoxWarnShut1Freq.SelectedIndex));
-            TextBox5012.Text = num.ToString();
+            var configByte = checked((byte)((long)Math.Round(Conversion.Val(TextBox5012.Text)) & 248L));
+            configByte = checked((byte)(configByte + ComboBoxWarnShut1Freq.SelectedIndex));
+            TextBox5012.Text = configByte.ToString();
         }
 
         private void ComboBoxWarnShut2Freq_SelectedIndexChanged(object sender, EventArgs e)
         {
-            var num = checked((byte)((long)Math.Round(Conversion.Val(TextBox5016.Text)) & 248L));
-            num = checked((byte)(num + ComboBoxWarnShut2Freq.SelectedIndex));
-            TextBox5016.Text = num.ToString();
+            var configByte = checked((byte)((long)Math.Round(Conversion.Val(TextBox5016.Text)) & 248L));
+            configByte = checked((byte)(configByte + ComboBoxWarnShut2Freq.SelectedIndex));
+            TextBox5016.Text = configByte.ToString();
         }
 
         private void TextBox8002_TextChanged(object sender, EventArgs e)
         {
-            var num = checked((int)((long)Math.Round(Conversion.Val(TextBox8002.Text)) & 7L));
-            if (num < 0)
-                num = 0;
-            if (num > 4)
-                num = 4;
-            ComboBoxWarnShut1Battery.SelectedIndex = num;
+            var index = checked((int)((long)Math.Round(Conversion.Val(TextBox8002.Text)) & 7L));
+            if (index < 0)
+                index = 0;
+            if (index > 4)
+                index = 4;
+            ComboBoxWarnShut1Battery.SelectedIndex = index;
             if ((checked((long)Math.Round(Conversion.Val(TextBox8002.Text))) & 16L) == 16L)
                 CheckBoxGlobalHoldOffBattWarnShut1.Checked = true;
             else
@@ -185,12 +185,12 @@ namespace WindowsApp1
 
         private void TextBox8006_TextChanged(object sender, EventArgs e)
         {
-            var num = checked((int)((long)Math.Round(Conversion.Val(TextBox8006.Text)) & 7L));
-            if (num < 0)
-                num = 0;
-            if (num > 4)
-                num = 4;
-            ComboBoxWarnShut2Battery.SelectedIndex = num;
+            var index = checked((int)((long)Math.Round(Conversion.Val(TextBox8006.Text)) & 7L));
+            if (index < 0)
+                index = 0;
+            if (index > 4)
+                index = 4;
+            ComboBoxWarnShut2Battery.SelectedIndex = index;
             if ((checked((long)Math.Round(Conversion.Val(TextBox8006.Text))) & 16L) == 16L)
                 CheckBoxGlobalHoldOffBattWarnShut2.Checked = true;
             else
@@ -199,23 +199,23 @@ namespace WindowsApp1
 
         private void ComboBoxWarnShut1Battery_SelectedIndexChanged(object sender, EventArgs e)
         {
-            var num = checked((byte)((long)Math.Round(Conversion.Val(TextBox8002.Text)) & 248L));
-            num = checked((byte)(num + ComboBoxWarnShut1Battery.SelectedIndex));
-            TextBox8002.Text = num.ToString();
+            var configByte = checked((byte)((long)Math.Round(Conversion.Val(TextBox8002.Text)) & 248L));
+            configByte = checked((byte)(configByte + ComboBoxWarnShut1Battery.SelectedIndex));
+            TextBox8002.Text = configByte.ToString();
         }
 
         private void ComboBoxWarnShut2Battery_SelectedIndexChanged(object sender, EventArgs e)
         {
-            var num = checked((byte)((long)Math.Round(Conversion.Val(TextBox8006.Text)) & 248L));
-            num = checked((byte)(num + ComboBoxWarnShut2Battery.SelectedIndex));
-            TextBox8006.Text = num.ToString();
+            var configByte = checked((byte)((long)Math.Round(Conversion.Val(TextBox8006.Text)) & 248L));
+            configByte = checked((byte)(configByte + ComboBoxWarnShut2Battery.SelectedIndex));
+            TextBox8006.Text = configByte.ToString();
         }
 
         private void TextBox7001_TextChanged(object sender, EventArgs e)
         {
-            var num = (int)Math.Round(Conversion.Val(TextBox7001.Text));
-            ComboBoxOutputCANtimeout2.SelectedIndex = num & 127;
-            ComboBoxOutputCloseOpen2.SelectedIndex = (num & 128) / 128;
+            var configByte = (int)Math.Round(Conversion.Val(TextBox7001.Text));
+            ComboBoxOutputCANtimeout2.SelectedIndex = configByte & 127;
+            ComboBoxOutputCloseOpen2.SelectedIndex = (configByte & 128) / 128;
         }
 
         private void TextBox91_TextChanged(object sender, EventArgs e)

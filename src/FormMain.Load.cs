@@ -121,56 +121,56 @@ namespace WindowsApp1
 			ComboBoxAverageCH4.Items.Add("Median and EMA");
 			ComboBoxTerminator.Items.Add("OFF");
 			ComboBoxTerminator.Items.Add("ON");
-			int num = 2;
+			int tableLength = 2;
 			do
 			{
-				ComboBoxA1tableLength.Items.Add(num);
-				ComboBoxA2tableLength.Items.Add(num);
-				ComboBoxA3tableLength.Items.Add(num);
-				ComboBoxA4tableLength.Items.Add(num);
-				num += 1;
+				ComboBoxA1tableLength.Items.Add(tableLength);
+				ComboBoxA2tableLength.Items.Add(tableLength);
+				ComboBoxA3tableLength.Items.Add(tableLength);
+				ComboBoxA4tableLength.Items.Add(tableLength);
+				tableLength += 1;
 			}
-			while (num <= 12);
-			int num2 = 0;
+			while (tableLength <= 12);
+			int priority = 0;
 			do
 			{
-				ComboBoxA1PGNpriority.Items.Add(num2);
-				ComboBoxA2PGNpriority.Items.Add(num2);
-				ComboBoxA3PGNpriority.Items.Add(num2);
-				ComboBoxA4PGNpriority.Items.Add(num2);
-				ComboBoxFrequencyPGNpriority.Items.Add(num2);
-				ComboBoxBatteryPGNpriority.Items.Add(num2);
-				num2++;
+				ComboBoxA1PGNpriority.Items.Add(priority);
+				ComboBoxA2PGNpriority.Items.Add(priority);
+				ComboBoxA3PGNpriority.Items.Add(priority);
+				ComboBoxA4PGNpriority.Items.Add(priority);
+				ComboBoxFrequencyPGNpriority.Items.Add(priority);
+				ComboBoxBatteryPGNpriority.Items.Add(priority);
+				priority++;
 			}
-			while (num2 <= 7);
-			int num3 = 1;
+			while (priority <= 7);
+			int startPosition = 1;
 			do
 			{
-				ComboBoxA1SPNstartPosition.Items.Add(num3);
-				ComboBoxA2SPNstartPosition.Items.Add(num3);
-				ComboBoxA3SPNstartPosition.Items.Add(num3);
-				ComboBoxA4SPNstartPosition.Items.Add(num3);
-				ComboBoxFrequencySPNstartPosition.Items.Add(num3);
-				ComboBoxOutput1SPNstartPosition.Items.Add(num3);
-				ComboBoxOutput2SPNstartPosition.Items.Add(num3);
-				ComboBoxBatterySPNstartPosition.Items.Add(num3);
-				num3++;
+				ComboBoxA1SPNstartPosition.Items.Add(startPosition);
+				ComboBoxA2SPNstartPosition.Items.Add(startPosition);
+				ComboBoxA3SPNstartPosition.Items.Add(startPosition);
+				ComboBoxA4SPNstartPosition.Items.Add(startPosition);
+				ComboBoxFrequencySPNstartPosition.Items.Add(startPosition);
+				ComboBoxOutput1SPNstartPosition.Items.Add(startPosition);
+				ComboBoxOutput2SPNstartPosition.Items.Add(startPosition);
+				ComboBoxBatterySPNstartPosition.Items.Add(startPosition);
+				startPosition++;
 			}
-			while (num3 <= 64);
-			int num4 = 1;
+			while (startPosition <= 64);
+			int dataLength = 1;
 			do
 			{
-				ComboBoxA1SPNdataLength.Items.Add(num4);
-				ComboBoxA2SPNdataLength.Items.Add(num4);
-				ComboBoxA3SPNdataLength.Items.Add(num4);
-				ComboBoxA4SPNdataLength.Items.Add(num4);
-				ComboBoxFrequencySPNdataLength.Items.Add(num4);
-				ComboBoxOutput1SPNdataLength.Items.Add(num4);
-				ComboBoxOutput2SPNdataLength.Items.Add(num4);
-				ComboBoxBatterySPNdataLength.Items.Add(num4);
-				num4++;
+				ComboBoxA1SPNdataLength.Items.Add(dataLength);
+				ComboBoxA2SPNdataLength.Items.Add(dataLength);
+				ComboBoxA3SPNdataLength.Items.Add(dataLength);
+				ComboBoxA4SPNdataLength.Items.Add(dataLength);
+				ComboBoxFrequencySPNdataLength.Items.Add(dataLength);
+				ComboBoxOutput1SPNdataLength.Items.Add(dataLength);
+				ComboBoxOutput2SPNdataLength.Items.Add(dataLength);
+				ComboBoxBatterySPNdataLength.Items.Add(dataLength);
+				dataLength++;
 			}
-			while (num4 <= 32);
+			while (dataLength <= 32);
 			ComboBoxExEngRunSource.Items.Add("Disabled");
 			ComboBoxExEngRunSource.Items.Add("RPM From frequency");
 			ComboBoxExEngRunSource.Items.Add("RPM From received SPN 190");
@@ -192,25 +192,25 @@ namespace WindowsApp1
 			ComboBoxExMachineHoursConfig.Items.Add("Analog 2 as digital");
 			ComboBoxExMachineHoursConfig.Items.Add("Analog 3 as digital");
 			ComboBoxExMachineHoursConfig.Items.Add("Analog 4 as digital");
-			int num5 = 0;
+			int delay = 0;
 			do
 			{
-				ComboBoxAlarmHoldOff.Items.Add(num5);
-				ComboBoxA1WarnShut1delay.Items.Add(num5);
-				ComboBoxA1WarnShut2delay.Items.Add(num5);
-				ComboBoxA2WarnShut1Delay.Items.Add(num5);
-				ComboBoxA2WarnShut2delay.Items.Add(num5);
-				ComboBoxA3WarnShut1Delay.Items.Add(num5);
-				ComboBoxA3WarnShut2Delay.Items.Add(num5);
-				ComboBoxA4WarnShut1Delay.Items.Add(num5);
-				ComboBoxA4WarnShut2Delay.Items.Add(num5);
-				ComboBoxBattWarnShut1Delay.Items.Add(num5);
-				ComboBoxBattWarnShut2Delay.Items.Add(num5);
-				ComboBoxFreqWarnShut1Delay.Items.Add(num5);
-				ComboBoxFreqWarnShut2Delay.Items.Add(num5);
-				num5++;
+				ComboBoxAlarmHoldOff.Items.Add(delay);
+				ComboBoxA1WarnShut1delay.Items.Add(delay);
+				ComboBoxA1WarnShut2delay.Items.Add(delay);
+				ComboBoxA2WarnShut1Delay.Items.Add(delay);
+				ComboBoxA2WarnShut2delay.Items.Add(delay);
+				ComboBoxA3WarnShut1Delay.Items.Add(delay);
+				ComboBoxA3WarnShut2Delay.Items.Add(delay);
+				ComboBoxA4WarnShut1Delay.Items.Add(delay);
+				ComboBoxA4WarnShut2Delay.Items.Add(delay);
+				ComboBoxBattWarnShut1Delay.Items.Add(delay);
+				ComboBoxBattWarnShut2Delay.Items.Add(delay);
+				ComboBoxFreqWarnShut1Delay.Items.Add(delay);
+				ComboBoxFreqWarnShut2Delay.Items.Add(delay);
+				delay++;
 			}
-			while (num5 <= 250);
+			while (delay <= 250);
 			Global_variables.SetupFMIdescriptions();
 			ComboBoxFMI = new ComboBox[]
 			{
@@ -219,13 +219,13 @@ namespace WindowsApp1
 			};
 			foreach (ComboBox comboBox in ComboBoxFMI)
 			{
-				int num6 = 0;
+				int fmiCode = 0;
 				do
 				{
-					comboBox.Items.Add(Global_variables.FMIdescription[num6]);
-					num6 += 1;
+					comboBox.Items.Add(Global_variables.FMIdescription[fmiCode]);
+					fmiCode += 1;
 				}
-				while (num6 <= 31);
+				while (fmiCode <= 31);
 				comboBox.SelectedIndexChanged += new EventHandler(ComboBoxFMI_selectedIndexChanged);
 			}
 			TextBoxFMI = new TextBox[]
@@ -282,23 +282,23 @@ namespace WindowsApp1
 
 		public void ComboBoxFMI_selectedIndexChanged(object Sender, EventArgs e)
 		{
-			int num = Array.IndexOf((Array)ComboBoxFMI, RuntimeHelpers.GetObjectValue(Sender));
-			if (num != -1)
+			int index = Array.IndexOf((Array)ComboBoxFMI, RuntimeHelpers.GetObjectValue(Sender));
+			if (index != -1)
 			{
-				TextBoxFMI[num].Text = Conversions.ToString(Conversion.Val(ComboBoxFMI[num].SelectedIndex));
+				TextBoxFMI[index].Text = Conversions.ToString(Conversion.Val(ComboBoxFMI[index].SelectedIndex));
 			}
 		}
 
 		public void TextBoxFMI_textChanged(object Sender, EventArgs e)
 		{
-			int num = Array.IndexOf((Array)TextBoxFMI, RuntimeHelpers.GetObjectValue(Sender));
-			ComboBoxFMI[num].SelectedIndex = Math.Min(Math.Max(checked((int)Math.Round(Conversion.Val(TextBoxFMI[num].Text))), 0), 31);
+			int index = Array.IndexOf((Array)TextBoxFMI, RuntimeHelpers.GetObjectValue(Sender));
+			ComboBoxFMI[index].SelectedIndex = Math.Min(Math.Max(checked((int)Math.Round(Conversion.Val(TextBoxFMI[index].Text))), 0), 31);
 		}
 
 		public void TextboxEE_textChanged(object Sender, EventArgs e)
 		{
-			int num = Array.IndexOf((Array)TextBoxEE, RuntimeHelpers.GetObjectValue(Sender));
-			UpdateEEmapFromTextbox(num);
+			int index = Array.IndexOf((Array)TextBoxEE, RuntimeHelpers.GetObjectValue(Sender));
+			UpdateEEmapFromTextbox(index);
 		}
 	}
 }
