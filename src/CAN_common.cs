@@ -115,9 +115,9 @@ internal static class CAN_common
     {
         short n;
 
-        long b43RxDataPage = 0;
-        long b44RxDataPage = 0;
-        long GenMsgDataPageFunction = 0;
+        long tpAckPGN = 0;
+        long tpControlPGN = 0;
+        long tpControlByte = 0;
 
         // check for part number request responses
         if ((Global_variables.CANrxPGN == 65522))
@@ -146,17 +146,17 @@ internal static class CAN_common
             if ((Global_variables.CANrxPGN & 0xFF00) == 0xEC00 & (Global_variables.CANrxPGN & 0xFF) == 0x9F)
             {            // transport protocol control msg for 0x3B44
 
-                b44RxDataPage = Global_variables.CANrxData[7];
-                b44RxDataPage = b44RxDataPage * 256;
-                b44RxDataPage = b44RxDataPage + Global_variables.CANrxData[6];         // PGN marks valid PGN contained in message      
-                b44RxDataPage = b44RxDataPage * 256;
-                b44RxDataPage = b44RxDataPage + Global_variables.CANrxData[5];
-                GenMsgDataPageFunction = Global_variables.CANrxData[0];
+                tpControlPGN = Global_variables.CANrxData[7];
+                tpControlPGN = tpControlPGN * 256;
+                tpControlPGN = tpControlPGN + Global_variables.CANrxData[6];         // PGN marks valid PGN contained in message      
+                tpControlPGN = tpControlPGN * 256;
+                tpControlPGN = tpControlPGN + Global_variables.CANrxData[5];
+                tpControlByte = Global_variables.CANrxData[0];
 
-                if (GenMsgDataPageFunction == 0x11)
+                if (tpControlByte == 0x11)
                 {               // trans protocol clear to send response
 
-                    if (Global_variables.CANrxData[2] == 1 & b44RxDataPage == Global_variables.TPpgn)            // allow for 1 packet
+                    if (Global_variables.CANrxData[2] == 1 & tpControlPGN == Global_variables.TPpgn)            // allow for 1 packet
                     {
                         Global_variables.TPcTSvalid = true;
                     }
@@ -164,10 +164,10 @@ internal static class CAN_common
 
 
                 // BAM Response message, get ready to receive data
-                else if (GenMsgDataPageFunction == 0x20)
+                else if (tpControlByte == 0x20)
                 {        // Fix for RCCM (15107DEC) BAM indicator
 
-                    if (b44RxDataPage == 0xFFF0)
+                    if (tpControlPGN == 0xFFF0)
                     {
                         Global_variables.BAMmessageSize = Global_variables.CANrxData[2];                    // MSB
                         Global_variables.BAMmessageSize = (Global_variables.BAMmessageSize * 256);
@@ -187,18 +187,18 @@ internal static class CAN_common
             else if ((Global_variables.CANrxPGN & 0xFF00) == 0xE800)
             {            // transport protocol ACK/NACK msg for 45K
 
-                b43RxDataPage = Global_variables.CANrxData[7];
-                b43RxDataPage = b43RxDataPage * 256;
-                b43RxDataPage = b43RxDataPage + Global_variables.CANrxData[6];      // PGN marks valid PGN contained in message
-                b43RxDataPage = b43RxDataPage * 256;
-                b43RxDataPage = b43RxDataPage + Global_variables.CANrxData[5];
+                tpAckPGN = Global_variables.CANrxData[7];
+                tpAckPGN = tpAckPGN * 256;
+                tpAckPGN = tpAckPGN + Global_variables.CANrxData[6];      // PGN marks valid PGN contained in message
+                tpAckPGN = tpAckPGN * 256;
+                tpAckPGN = tpAckPGN + Global_variables.CANrxData[5];
 
                 switch (Global_variables.CANrxData[0])
                 {                       // transport protocol function
 
                     case 0x0:
                         {               // ACK response
-                            if (b43RxDataPage == Global_variables.TPpgn)
+                            if (tpAckPGN == Global_variables.TPpgn)
                             {
                                 Global_variables.TPaCKvalid = true;
                                 Global_variables.TPnACKvalid = false;
@@ -209,7 +209,7 @@ internal static class CAN_common
 
                     case 0x1:
                         {               // NACK response
-                            if (b43RxDataPage == Global_variables.TPpgn)
+                            if (tpAckPGN == Global_variables.TPpgn)
                             {
                                 Global_variables.TPnACKvalid = true;
                                 Global_variables.TPaCKvalid = false;

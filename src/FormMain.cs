@@ -10,7 +10,7 @@ namespace WindowsApp1
     {
         private void UpdateEEmapFromTextbox(int Index)
         {
-            int cnt;
+            int address;
             string tempstring;
             int iByte;
             if (Index is >= 0 and <= 10)
@@ -192,19 +192,19 @@ namespace WindowsApp1
             }
             else if (Index is >= 51 and <= 62)
             {
-                cnt = 115 + (Index - 51) * 4;
-                Global_variables.EEconfig[cnt] = (byte)Functions.HexToDecimal(Strings.Mid(Functions.NumberStringToIeee754Hex(this.TextBoxEE[Index].Text), 7, 2));
-                checked { Global_variables.EEconfig[cnt + 1] = (byte)Functions.HexToDecimal(Strings.Mid(Functions.NumberStringToIeee754Hex(this.TextBoxEE[Index].Text), 5, 2)); }
-                checked { Global_variables.EEconfig[cnt + 2] = (byte)Functions.HexToDecimal(Strings.Mid(Functions.NumberStringToIeee754Hex(this.TextBoxEE[Index].Text), 3, 2)); }
-                checked { Global_variables.EEconfig[cnt + 3] = (byte)Functions.HexToDecimal(Strings.Mid(Functions.NumberStringToIeee754Hex(this.TextBoxEE[Index].Text), 1, 2)); }
+                address = 115 + (Index - 51) * 4;
+                Global_variables.EEconfig[address] = (byte)Functions.HexToDecimal(Strings.Mid(Functions.NumberStringToIeee754Hex(this.TextBoxEE[Index].Text), 7, 2));
+                checked { Global_variables.EEconfig[address + 1] = (byte)Functions.HexToDecimal(Strings.Mid(Functions.NumberStringToIeee754Hex(this.TextBoxEE[Index].Text), 5, 2)); }
+                checked { Global_variables.EEconfig[address + 2] = (byte)Functions.HexToDecimal(Strings.Mid(Functions.NumberStringToIeee754Hex(this.TextBoxEE[Index].Text), 3, 2)); }
+                checked { Global_variables.EEconfig[address + 3] = (byte)Functions.HexToDecimal(Strings.Mid(Functions.NumberStringToIeee754Hex(this.TextBoxEE[Index].Text), 1, 2)); }
             }
             else if (Index is >= 63 and <= 74)
             {
-                cnt = 163 + (Index - 63) * 4;
-                Global_variables.EEconfig[cnt] = (byte)Functions.HexToDecimal(Strings.Mid(Functions.NumberStringToIeee754Hex(this.TextBoxEE[Index].Text), 7, 2));
-                checked { Global_variables.EEconfig[cnt + 1] = (byte)Functions.HexToDecimal(Strings.Mid(Functions.NumberStringToIeee754Hex(this.TextBoxEE[Index].Text), 5, 2)); }
-                checked { Global_variables.EEconfig[cnt + 2] = (byte)Functions.HexToDecimal(Strings.Mid(Functions.NumberStringToIeee754Hex(this.TextBoxEE[Index].Text), 3, 2)); }
-                checked { Global_variables.EEconfig[cnt + 3] = (byte)Functions.HexToDecimal(Strings.Mid(Functions.NumberStringToIeee754Hex(this.TextBoxEE[Index].Text), 1, 2)); }
+                address = 163 + (Index - 63) * 4;
+                Global_variables.EEconfig[address] = (byte)Functions.HexToDecimal(Strings.Mid(Functions.NumberStringToIeee754Hex(this.TextBoxEE[Index].Text), 7, 2));
+                checked { Global_variables.EEconfig[address + 1] = (byte)Functions.HexToDecimal(Strings.Mid(Functions.NumberStringToIeee754Hex(this.TextBoxEE[Index].Text), 5, 2)); }
+                checked { Global_variables.EEconfig[address + 2] = (byte)Functions.HexToDecimal(Strings.Mid(Functions.NumberStringToIeee754Hex(this.TextBoxEE[Index].Text), 3, 2)); }
+                checked { Global_variables.EEconfig[address + 3] = (byte)Functions.HexToDecimal(Strings.Mid(Functions.NumberStringToIeee754Hex(this.TextBoxEE[Index].Text), 1, 2)); }
             }
             else if (Index == 75)
             {
@@ -306,19 +306,19 @@ namespace WindowsApp1
             }
             else if (Index is >= 109 and <= 120)
             {
-                cnt = 258 + (Index - 109) * 4;
-                Global_variables.EEconfig[cnt] = (byte)Functions.HexToDecimal(Strings.Mid(Functions.NumberStringToIeee754Hex(this.TextBoxEE[Index].Text), 7, 2));
-                checked { Global_variables.EEconfig[cnt + 1] = (byte)Functions.HexToDecimal(Strings.Mid(Functions.NumberStringToIeee754Hex(this.TextBoxEE[Index].Text), 5, 2)); }
-                checked { Global_variables.EEconfig[cnt + 2] = (byte)Functions.HexToDecimal(Strings.Mid(Functions.NumberStringToIeee754Hex(this.TextBoxEE[Index].Text), 3, 2)); }
-                checked { Global_variables.EEconfig[cnt + 3] = (byte)Functions.HexToDecimal(Strings.Mid(Functions.NumberStringToIeee754Hex(this.TextBoxEE[Index].Text), 1, 2)); }
+                address = 258 + (Index - 109) * 4;
+                Global_variables.EEconfig[address] = (byte)Functions.HexToDecimal(Strings.Mid(Functions.NumberStringToIeee754Hex(this.TextBoxEE[Index].Text), 7, 2));
+                checked { Global_variables.EEconfig[address + 1] = (byte)Functions.HexToDecimal(Strings.Mid(Functions.NumberStringToIeee754Hex(this.TextBoxEE[Index].Text), 5, 2)); }
+                checked { Global_variables.EEconfig[address + 2] = (byte)Functions.HexToDecimal(Strings.Mid(Functions.NumberStringToIeee754Hex(this.TextBoxEE[Index].Text), 3, 2)); }
+                checked { Global_variables.EEconfig[address + 3] = (byte)Functions.HexToDecimal(Strings.Mid(Functions.NumberStringToIeee754Hex(this.TextBoxEE[Index].Text), 1, 2)); }
             }
             else if (Index is >= 121 and <= 132)
             {
-                cnt = 306 + (Index - 121) * 4;
-                Global_variables.EEconfig[cnt] = (byte)Functions.HexToDecimal(Strings.Mid(Functions.NumberStringToIeee754Hex(this.TextBoxEE[Index].Text), 7, 2));
-                checked { Global_variables.EEconfig[cnt + 1] = (byte)Functions.HexToDecimal(Strings.Mid(Functions.NumberStringToIeee754Hex(this.TextBoxEE[Index].Text), 5, 2)); }
-                checked { Global_variables.EEconfig[cnt + 2] = (byte)Functions.HexToDecimal(Strings.Mid(Functions.NumberStringToIeee754Hex(this.TextBoxEE[Index].Text), 3, 2)); }
-                checked { Global_variables.EEconfig[cnt + 3] = (byte)Functions.HexToDecimal(Strings.Mid(Functions.NumberStringToIeee754Hex(this.TextBoxEE[Index].Text), 1, 2)); }
+                address = 306 + (Index - 121) * 4;
+                Global_variables.EEconfig[address] = (byte)Functions.HexToDecimal(Strings.Mid(Functions.NumberStringToIeee754Hex(this.TextBoxEE[Index].Text), 7, 2));
+                checked { Global_variables.EEconfig[address + 1] = (byte)Functions.HexToDecimal(Strings.Mid(Functions.NumberStringToIeee754Hex(this.TextBoxEE[Index].Text), 5, 2)); }
+                checked { Global_variables.EEconfig[address + 2] = (byte)Functions.HexToDecimal(Strings.Mid(Functions.NumberStringToIeee754Hex(this.TextBoxEE[Index].Text), 3, 2)); }
+                checked { Global_variables.EEconfig[address + 3] = (byte)Functions.HexToDecimal(Strings.Mid(Functions.NumberStringToIeee754Hex(this.TextBoxEE[Index].Text), 1, 2)); }
             }
             else if (Index == 133)
             {
@@ -420,19 +420,19 @@ namespace WindowsApp1
             }
             else if (Index is >= 167 and <= 178)
             {
-                cnt = 401 + (Index - 167) * 4;
-                Global_variables.EEconfig[cnt] = (byte)Functions.HexToDecimal(Strings.Mid(Functions.NumberStringToIeee754Hex(this.TextBoxEE[Index].Text), 7, 2));
-                checked { Global_variables.EEconfig[cnt + 1] = (byte)Functions.HexToDecimal(Strings.Mid(Functions.NumberStringToIeee754Hex(this.TextBoxEE[Index].Text), 5, 2)); }
-                checked { Global_variables.EEconfig[cnt + 2] = (byte)Functions.HexToDecimal(Strings.Mid(Functions.NumberStringToIeee754Hex(this.TextBoxEE[Index].Text), 3, 2)); }
-                checked { Global_variables.EEconfig[cnt + 3] = (byte)Functions.HexToDecimal(Strings.Mid(Functions.NumberStringToIeee754Hex(this.TextBoxEE[Index].Text), 1, 2)); }
+                address = 401 + (Index - 167) * 4;
+                Global_variables.EEconfig[address] = (byte)Functions.HexToDecimal(Strings.Mid(Functions.NumberStringToIeee754Hex(this.TextBoxEE[Index].Text), 7, 2));
+                checked { Global_variables.EEconfig[address + 1] = (byte)Functions.HexToDecimal(Strings.Mid(Functions.NumberStringToIeee754Hex(this.TextBoxEE[Index].Text), 5, 2)); }
+                checked { Global_variables.EEconfig[address + 2] = (byte)Functions.HexToDecimal(Strings.Mid(Functions.NumberStringToIeee754Hex(this.TextBoxEE[Index].Text), 3, 2)); }
+                checked { Global_variables.EEconfig[address + 3] = (byte)Functions.HexToDecimal(Strings.Mid(Functions.NumberStringToIeee754Hex(this.TextBoxEE[Index].Text), 1, 2)); }
             }
             else if (Index is >= 179 and <= 190)
             {
-                cnt = 449 + (Index - 179) * 4;
-                Global_variables.EEconfig[cnt] = (byte)Functions.HexToDecimal(Strings.Mid(Functions.NumberStringToIeee754Hex(this.TextBoxEE[Index].Text), 7, 2));
-                checked { Global_variables.EEconfig[cnt + 1] = (byte)Functions.HexToDecimal(Strings.Mid(Functions.NumberStringToIeee754Hex(this.TextBoxEE[Index].Text), 5, 2)); }
-                checked { Global_variables.EEconfig[cnt + 2] = (byte)Functions.HexToDecimal(Strings.Mid(Functions.NumberStringToIeee754Hex(this.TextBoxEE[Index].Text), 3, 2)); }
-                checked { Global_variables.EEconfig[cnt + 3] = (byte)Functions.HexToDecimal(Strings.Mid(Functions.NumberStringToIeee754Hex(this.TextBoxEE[Index].Text), 1, 2)); }
+                address = 449 + (Index - 179) * 4;
+                Global_variables.EEconfig[address] = (byte)Functions.HexToDecimal(Strings.Mid(Functions.NumberStringToIeee754Hex(this.TextBoxEE[Index].Text), 7, 2));
+                checked { Global_variables.EEconfig[address + 1] = (byte)Functions.HexToDecimal(Strings.Mid(Functions.NumberStringToIeee754Hex(this.TextBoxEE[Index].Text), 5, 2)); }
+                checked { Global_variables.EEconfig[address + 2] = (byte)Functions.HexToDecimal(Strings.Mid(Functions.NumberStringToIeee754Hex(this.TextBoxEE[Index].Text), 3, 2)); }
+                checked { Global_variables.EEconfig[address + 3] = (byte)Functions.HexToDecimal(Strings.Mid(Functions.NumberStringToIeee754Hex(this.TextBoxEE[Index].Text), 1, 2)); }
             }
             else if (Index == 191)
             {
@@ -534,19 +534,19 @@ namespace WindowsApp1
             }
             else if (Index is >= 225 and <= 236)
             {
-                cnt = 544 + (Index - 225) * 4;
-                Global_variables.EEconfig[cnt] = (byte)Functions.HexToDecimal(Strings.Mid(Functions.NumberStringToIeee754Hex(this.TextBoxEE[Index].Text), 7, 2));
-                checked { Global_variables.EEconfig[cnt + 1] = (byte)Functions.HexToDecimal(Strings.Mid(Functions.NumberStringToIeee754Hex(this.TextBoxEE[Index].Text), 5, 2)); }
-                checked { Global_variables.EEconfig[cnt + 2] = (byte)Functions.HexToDecimal(Strings.Mid(Functions.NumberStringToIeee754Hex(this.TextBoxEE[Index].Text), 3, 2)); }
-                checked { Global_variables.EEconfig[cnt + 3] = (byte)Functions.HexToDecimal(Strings.Mid(Functions.NumberStringToIeee754Hex(this.TextBoxEE[Index].Text), 1, 2)); }
+                address = 544 + (Index - 225) * 4;
+                Global_variables.EEconfig[address] = (byte)Functions.HexToDecimal(Strings.Mid(Functions.NumberStringToIeee754Hex(this.TextBoxEE[Index].Text), 7, 2));
+                checked { Global_variables.EEconfig[address + 1] = (byte)Functions.HexToDecimal(Strings.Mid(Functions.NumberStringToIeee754Hex(this.TextBoxEE[Index].Text), 5, 2)); }
+                checked { Global_variables.EEconfig[address + 2] = (byte)Functions.HexToDecimal(Strings.Mid(Functions.NumberStringToIeee754Hex(this.TextBoxEE[Index].Text), 3, 2)); }
+                checked { Global_variables.EEconfig[address + 3] = (byte)Functions.HexToDecimal(Strings.Mid(Functions.NumberStringToIeee754Hex(this.TextBoxEE[Index].Text), 1, 2)); }
             }
             else if (Index is >= 237 and <= 248)
             {
-                cnt = 592 + (Index - 237) * 4;
-                Global_variables.EEconfig[cnt] = (byte)Functions.HexToDecimal(Strings.Mid(Functions.NumberStringToIeee754Hex(this.TextBoxEE[Index].Text), 7, 2));
-                checked { Global_variables.EEconfig[cnt + 1] = (byte)Functions.HexToDecimal(Strings.Mid(Functions.NumberStringToIeee754Hex(this.TextBoxEE[Index].Text), 5, 2)); }
-                checked { Global_variables.EEconfig[cnt + 2] = (byte)Functions.HexToDecimal(Strings.Mid(Functions.NumberStringToIeee754Hex(this.TextBoxEE[Index].Text), 3, 2)); }
-                checked { Global_variables.EEconfig[cnt + 3] = (byte)Functions.HexToDecimal(Strings.Mid(Functions.NumberStringToIeee754Hex(this.TextBoxEE[Index].Text), 1, 2)); }
+                address = 592 + (Index - 237) * 4;
+                Global_variables.EEconfig[address] = (byte)Functions.HexToDecimal(Strings.Mid(Functions.NumberStringToIeee754Hex(this.TextBoxEE[Index].Text), 7, 2));
+                checked { Global_variables.EEconfig[address + 1] = (byte)Functions.HexToDecimal(Strings.Mid(Functions.NumberStringToIeee754Hex(this.TextBoxEE[Index].Text), 5, 2)); }
+                checked { Global_variables.EEconfig[address + 2] = (byte)Functions.HexToDecimal(Strings.Mid(Functions.NumberStringToIeee754Hex(this.TextBoxEE[Index].Text), 3, 2)); }
+                checked { Global_variables.EEconfig[address + 3] = (byte)Functions.HexToDecimal(Strings.Mid(Functions.NumberStringToIeee754Hex(this.TextBoxEE[Index].Text), 1, 2)); }
             }
             else if (Index == 249)
             {

@@ -177,31 +177,31 @@ namespace WindowsApp1
         /// </summary>
         public static void TransmitSingleCANmessageZaldarenUKextended()
         {
-            string twait;
+            string command;
             int n;
             ZaldarenCANtxBusy = true;
-            twait = ":T";
-            twait = twait + DecToHex2(CANtxPriority);
-            twait = twait + DecToHex4(CANtxPGN);
-            twait = twait + DecToHex2(CANtxSourceAddress);
-            twait = twait + DecToHex2(CANtxDataLength);
+            command = ":T";
+            command = command + DecToHex2(CANtxPriority);
+            command = command + DecToHex4(CANtxPGN);
+            command = command + DecToHex2(CANtxSourceAddress);
+            command = command + DecToHex2(CANtxDataLength);
             for (n = 1; n <= CANtxDataLength; n++)
             {
-                twait = twait + DecToHex2(CANtxData[n - 1]);
+                command = command + DecToHex2(CANtxData[n - 1]);
             }
             if (CANtxDataLength < 8)
             {
                 for (n = CANtxDataLength; n <= 7; n++)
                 {
-                    twait = twait + "xx";  // pad out data
+                    command = command + "xx";  // pad out data
                 }
             }
-            twait = twait + "\r\n";
+            command = command + "\r\n";
             SerialPort com = FormMain.SerialPort1;
             if (com.IsOpen)
             {
                 // The text already ends with CR LF, so a second CR LF follows it.
-                com.Write(twait + "\r\n");
+                com.Write(command + "\r\n");
                 CANtxPacketCount = CANtxPacketCount + 1;
             }
             n = 1;
@@ -221,28 +221,28 @@ namespace WindowsApp1
         /// </summary>
         public static void TransmitSingleCANmessageZaldarenUKstandard()
         {
-            string twait;
+            string command;
             int n;
             ZaldarenCANtxBusy = true;
-            twait = ":t0000";
-            twait = twait + DecToHex4(CANtxStandardID);
-            twait = twait + DecToHex2(CANtxDataLength);
+            command = ":t0000";
+            command = command + DecToHex4(CANtxStandardID);
+            command = command + DecToHex2(CANtxDataLength);
             for (n = 1; n <= CANtxDataLength; n++)
             {
-                twait = twait + DecToHex2(CANtxData[n - 1]);
+                command = command + DecToHex2(CANtxData[n - 1]);
             }
             if (CANtxDataLength < 8)
             {
                 for (n = CANtxDataLength; n <= 7; n++)
                 {
-                    twait = twait + "xx";  // pad out data
+                    command = command + "xx";  // pad out data
                 }
             }
-            twait = twait + "\r\n";
+            command = command + "\r\n";
             SerialPort com = FormMain.SerialPort1;
             if (com.IsOpen)
             {
-                com.Write(twait + "\r\n");
+                com.Write(command + "\r\n");
                 CANtxPacketCount = CANtxPacketCount + 1;
             }
             n = 1;
@@ -430,47 +430,47 @@ namespace WindowsApp1
         /// </summary>
         public static void TransmitRepeatCANmessageZaldarenUK(int Location, long RepetitionMS)
         {
-            string twait;
+            string command;
             byte Message;
             int n;
             // Only the low byte of Location is sent. For example, 260 becomes slot 4.
             Message = (byte)(Location & 0xFF);
-            twait = ":N";
-            twait = twait + DecToHex2(Message);
+            command = ":N";
+            command = command + DecToHex2(Message);
             if (CANtxDataLength >= 64) // flag for extended
             {
-                twait = twait + DecToHex2(CANtxPriority);
-                twait = twait + DecToHex4(CANtxPGN);
-                twait = twait + DecToHex2(CANtxSourceAddress);
+                command = command + DecToHex2(CANtxPriority);
+                command = command + DecToHex4(CANtxPGN);
+                command = command + DecToHex2(CANtxSourceAddress);
             }
             else
             {
-                twait = twait + DecToHex8(CANtxStandardID); // send standard ID mode
+                command = command + DecToHex8(CANtxStandardID); // send standard ID mode
             }
-            twait = twait + DecToHex2(CANtxDataLength);
+            command = command + DecToHex2(CANtxDataLength);
             // The flag bit is stripped for the data count while the full length byte is still
             // sent.
             int DataLengthToUse = CANtxDataLength & 0xF; // limit to max length in the lower bits without flag bit i case not handled elsewhere.
             for (n = 1; n <= DataLengthToUse; n++)
             {
-                twait = twait + DecToHex2(CANtxData[n - 1]);
+                command = command + DecToHex2(CANtxData[n - 1]);
 
             }
             if (DataLengthToUse < 8)
             {
                 for (n = DataLengthToUse; n <= 7; n++)
                 {
-                    twait = twait + "xx";  // pad out data
+                    command = command + "xx";  // pad out data
                 }
             }
             // The period goes as a 16-bit big-endian value. For example, 1000 ms is 0x03 then
             // 0xE8. Values above 65535 lose their upper bits.
-            twait = twait + DecToHex2((byte)(Conversion.Int(RepetitionMS / 256.0)));
-            twait = twait + DecToHex2((byte)(RepetitionMS & 0xFF));
+            command = command + DecToHex2((byte)(Conversion.Int(RepetitionMS / 256.0)));
+            command = command + DecToHex2((byte)(RepetitionMS & 0xFF));
             SerialPort com = FormMain.SerialPort1;
             if (com.IsOpen)
             {
-                com.Write(twait + "\r\n");
+                com.Write(command + "\r\n");
                 CANtxPacketCount = CANtxPacketCount + 1;
             }
         }
@@ -481,14 +481,14 @@ namespace WindowsApp1
         /// </summary>
         public static void CancelRepeatCANmessageZaldarenUK(int MessageNo)
         {
-            string twait;
+            string command;
             byte Message;
             Message = (byte)(MessageNo & 0xFF);
-            twait = ":n" + DecToHex2(Message);
+            command = ":n" + DecToHex2(Message);
             SerialPort com = FormMain.SerialPort1;
             if (com.IsOpen)
             {
-                com.Write(twait + "\r\n");
+                com.Write(command + "\r\n");
                 CANtxPacketCount = CANtxPacketCount + 1;
             }
         }
