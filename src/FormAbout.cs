@@ -127,16 +127,16 @@ namespace WindowsApp1
                 )]
             set
             {
-                EventHandler EventHandler = ButtonUpdateFirmWare_Click;
+                EventHandler handler = ButtonUpdateFirmWare_Click;
                 if (_ButtonUpdateFirmWare != null)
                 {
-                    _ButtonUpdateFirmWare.Click -= EventHandler;
+                    _ButtonUpdateFirmWare.Click -= handler;
                 }
 
                 _ButtonUpdateFirmWare = value;
                 if (_ButtonUpdateFirmWare != null)
                 {
-                    _ButtonUpdateFirmWare.Click += EventHandler;
+                    _ButtonUpdateFirmWare.Click += handler;
                 }
             }
         }

@@ -112,16 +112,16 @@ namespace WindowsApp1
                 )]
             set
             {
-                EventHandler EventHandler = ButtondownLoad_Click;
+                EventHandler handler = ButtondownLoad_Click;
                 if (_ButtondownLoad != null)
                 {
-                    _ButtondownLoad.Click -= EventHandler;
+                    _ButtondownLoad.Click -= handler;
                 }
 
                 _ButtondownLoad = value;
                 if (_ButtondownLoad != null)
                 {
-                    _ButtondownLoad.Click += EventHandler;
+                    _ButtondownLoad.Click += handler;
                 }
             }
         }
@@ -135,16 +135,16 @@ namespace WindowsApp1
                 )]
             set
             {
-                EventHandler EventHandler = ButtonCancelDownLoad_Click;
+                EventHandler handler = ButtonCancelDownLoad_Click;
                 if (_ButtonCancelDownLoad != null)
                 {
-                    _ButtonCancelDownLoad.Click -= EventHandler;
+                    _ButtonCancelDownLoad.Click -= handler;
                 }
 
                 _ButtonCancelDownLoad = value;
                 if (_ButtonCancelDownLoad != null)
                 {
-                    _ButtonCancelDownLoad.Click += EventHandler;
+                    _ButtonCancelDownLoad.Click += handler;
                 }
             }
         }
