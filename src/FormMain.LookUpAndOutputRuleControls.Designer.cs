@@ -1,5 +1,3 @@
-#pragma warning disable 0108
-
 namespace WindowsApp1
 {
     using System;
